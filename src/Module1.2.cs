@@ -6,14 +6,6 @@ using System.Security;
 
 internal partial class Module1
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* block, ulong size);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* block);
-
     internal static unsafe void DeleteFuncImpl(std.yq* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         void* block;
@@ -545,15 +537,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe string ToManagedString(char* wch)
-    {
-        if (wch != null)
-        {
-            return new string(wch);
-        }
-        return null;
-    }
-
     internal static unsafe void* AllocatePlacement(ulong size, void* _Where, ak.__clr_placement_new_t tag)
     {
         return _Where;
@@ -605,6 +588,21 @@ internal partial class Module1
     internal static unsafe DelegateThunks.ShareRenderRefL* GetStoredFunctor(std.adb* self)
     {
         return (DelegateThunks.ShareRenderRefL*)self;
+    }
+
+    internal static unsafe void OnSharingContentStartReceiving(DALVOBEX.CustomizedShareRenderEventHandler* self)
+    {
+        GetTarget((ShareRenderHandle*)self).ProcSharingContentStartReceiving();
+    }
+
+    internal static unsafe void OnSharingSourceNotification(DALVOBEX.CustomizedShareRenderEventHandler* self, uint nShareSourceID)
+    {
+        GetTarget((ShareRenderHandle*)self).ProcSharingSourceNotification(nShareSourceID);
+    }
+
+    internal static unsafe void OnShareRenderWindowMsgNotification(DALVOBEX.CustomizedShareRenderEventHandler* self, uint uMsg, ulong wParam, long lParam)
+    {
+        GetTarget((ShareRenderHandle*)self).ProcWindowMsgNotification(uMsg, new UIntPtr(wParam), new IntPtr(lParam));
     }
 
     [System.Security.SecuritySafeCritical]

@@ -42,14 +42,6 @@ using System.Runtime;
 
 internal partial class Module1
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void delete(void * p0, ulong p1);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void delete(void * p0);
-
     internal static unsafe void DestroyAenObject(std.SizedBlock16038* self)
     {
         DestroyAfbObject((std.afb*)self);
@@ -104,6 +96,51 @@ internal partial class Module1
                 DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance.ProcShareRenderDestroyed((DALVOBEX.ICustomizedShareRenderDotNetImpl)null);
             }
         }
+    }
+
+    internal static unsafe void NotifyVideoContainerDestroyed(DALVOBEX.CustomizedUIMgrEventHandler* handler, ZOOMSDK.ICustomizedVideoContainer* pContainer)
+    {
+        if (DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance != (DALVOBEX.CCustomizedUIMgrDotNetWrap)null) {
+            DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance.ProcVideoContainerDestroyed(pContainer != null ? new DALVOBEX.ICustomizedVideoContainerDotNetImpl(pContainer) : null);
+        }
+    }
+
+    internal static unsafe void OnRenderUserChanged(DALVOBEX.CustomizedVideoContainerEventHandler* handler, ZOOMSDK.IVideoRenderElement* pElement, uint userId)
+    {
+        GetVideoContainerWrapper((GCHandleHolder*)handler).ProcRenderUserChanged(WrapRenderElement(pElement), userId);
+    }
+
+    internal static unsafe void OnRenderDataTypeChanged(DALVOBEX.CustomizedVideoContainerEventHandler* handler, ZOOMSDK.IVideoRenderElement* pElement, ZOOMSDK.VideoRenderDataType dataType)
+    {
+        GetVideoContainerWrapper((GCHandleHolder*)handler).ProcRenderDataTypeChanged(WrapRenderElement(pElement), (DALVOBEX.VideoRenderDataType)dataType);
+    }
+
+    internal static unsafe void OnLayoutNotification(DALVOBEX.CustomizedVideoContainerEventHandler* handler, tagRECT wndClientRect)
+    {
+        DALVOBEX.RECT rect;
+        rect.Left = wndClientRect.left;
+        rect.Top = wndClientRect.top;
+        rect.Right = wndClientRect.right;
+        rect.Bottom = wndClientRect.bottom;
+        GetVideoContainerWrapper((GCHandleHolder*)handler).ProcLayoutNotification(rect);
+    }
+
+    internal static unsafe void OnVideoRenderElementDestroyed(DALVOBEX.CustomizedVideoContainerEventHandler* handler, ZOOMSDK.IVideoRenderElement* pElement)
+    {
+        GetVideoContainerWrapper((GCHandleHolder*)handler).ProcVideoRenderElementDestroyed(WrapRenderElement(pElement));
+    }
+
+    internal static unsafe void OnVideoContainerWindowMsgNotification(DALVOBEX.CustomizedVideoContainerEventHandler* handler, uint uMsg, ulong wParam, long lParam)
+    {
+        GetVideoContainerWrapper((GCHandleHolder*)handler).ProcWindowMsgNotification(uMsg, new UIntPtr(wParam), new IntPtr(lParam));
+    }
+
+    /// <summary>
+    /// A null element gives null; otherwise a new managed wrapper around the native element.
+    /// </summary>
+    internal static unsafe DALVOBEX.IVideoRenderElementDotNetWrap WrapRenderElement(ZOOMSDK.IVideoRenderElement* pElement)
+    {
+        return pElement != null ? new DALVOBEX.IVideoRenderElementDotNetWrapImpl(pElement) : null;
     }
 
     internal static unsafe DALVOBEX.CustomizedUIMgrEventHandler* PassThroughUIMgrHandler(DALVOBEX.CustomizedUIMgrEventHandler* handler)

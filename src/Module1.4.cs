@@ -8,14 +8,6 @@ using ZOOMSDK;
 
 internal partial class Module1
 {
-  [SuppressUnmanagedCodeSecurity]
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal unsafe static extern void delete(void* pointer, ulong size);
-
-  [SuppressUnmanagedCodeSecurity]
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal unsafe static extern void delete(void* pointer);
-
   internal unsafe static SizedBlock8122* WrapLiveStreamStatus(SizedBlock8122* r, ZOOMSDK.LiveStreamStatus* _This_arg)
   {
     *(long*) r = (long) _This_arg;
@@ -126,6 +118,13 @@ internal partial class Module1
   }
 
   internal unsafe static string PtrToStringOrNull(char* wch) => wch == null ? (string) null : new string(wch);
+
+  internal unsafe static void OnLiveStreamStatusChange(MeetingLiveStreamEventHandler* r, ZOOMSDK.LiveStreamStatus status)
+  {
+    if (CMeetingLiveStreamDotNetWrap.Instance == null)
+      return;
+    CMeetingLiveStreamDotNetWrap.Instance.procLiveStreamStatusChange((DALVOBEX.LiveStreamStatus) status);
+  }
 
   internal unsafe static void OnParticipantsUserJoined(ParticipantsEventHandler* r, IdentityHandle* lstUserID, char* strUserList)
   {

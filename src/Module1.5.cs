@@ -5,14 +5,6 @@ using System.Security;
 
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0, ulong p1);
-
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0);
-
     internal unsafe static ICustomizedLocalRecordingLayoutHelper** AsLayoutHelperPointer(ICustomizedLocalRecordingLayoutHelper** _Arg)
     {
         return _Arg;

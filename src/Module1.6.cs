@@ -1,17 +1,5 @@
 internal partial class Module1 {
     /// <summary>
-    /// Native operator delete overloads, one taking a size and one not; their bodies are native
-    /// code called without a managed security check.
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-
-    [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
-
-    /// <summary>
     /// These Pass helpers return their argument unchanged and never dereference it, so a null
     /// pointer comes back as null.
     /// </summary>

@@ -66,207 +66,178 @@ internal partial class Module1
 	[FixedAddressValueType]
 	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "WideCharToMultiByte", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* AllocateMemory(ulong p0);
+	internal static unsafe void* AllocateMemory(ulong p0)
+	{
+		return NativeMemory.Alloc((nuint)p0);
+	}
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("MSVCP140.dll", EntryPoint = "__ExceptionPtrDestroy", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __ExceptionPtrDestroy(void* p0);
 
 	/// <summary>
 	/// Sized delete: p1 must be the size the block was allocated with.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0, ulong p1);
+	internal static unsafe void delete(void* p0, ulong p1)
+	{
+		NativeMemory.Free(p0);
+	}
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("VCRUNTIME140.dll", EntryPoint = "__std_exception_copy", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("MSVCP140.dll", EntryPoint = "__ExceptionPtrCopy", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __ExceptionPtrCopy(void* p0, void* p1);
 
 	/// <summary>
 	/// Sized release: p1 must match the size used when the block was allocated.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void FreeMemorySized(void* p0, ulong p1);
+	internal static unsafe void FreeMemorySized(void* p0, ulong p1)
+	{
+		NativeMemory.Free(p0);
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void FreeMemory(void* p0);
+	internal static unsafe void FreeMemory(void* p0)
+	{
+		NativeMemory.Free(p0);
+	}
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("VCRUNTIME140.dll", EntryPoint = "__std_exception_destroy", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_invalid_parameter_noinfo_noreturn", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _invalid_parameter_noinfo_noreturn();
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("VCRUNTIME140.dll", EntryPoint = "_CxxThrowException", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* AllocateRaw(ulong p0);
-
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("VCRUNTIME140.dll", EntryPoint = "__RTDynamicCast", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "ClearThreadState", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ClearThreadState();
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "ReportCrtError", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ReportCrtError(sbyte* p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "memmove", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* memmove(void* p0, void* p1, ulong p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
+	internal static unsafe void delete(void* p0)
+	{
+		NativeMemory.Free(p0);
+	}
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "FreeLibrary", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int FreeLibrary(HINSTANCE__* p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "LoadLibraryW", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe HINSTANCE__* LoadLibraryW(char* p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "GetLastError", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint GetLastError();
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "GetModuleHandleA", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe HINSTANCE__* GetModuleHandleA(sbyte* p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "wcscat_s", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int wcscat_s(char* p0, ulong p1, char* p2);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_wsplitpath_s", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int _wsplitpath_s(char* p0, char* p1, ulong p2, char* p3, ulong p4, char* p5, ulong p6, char* p7, ulong p8);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_wmakepath_s", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int _wmakepath_s(char* p0, ulong p1, char* p2, char* p3, char* p4, char* p5);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "GetModuleFileNameW", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe uint GetModuleFileNameW(HINSTANCE__* p0, char* p1, uint p2);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "GetModuleHandleExW", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int GetModuleHandleExW(uint p0, char* p1, HINSTANCE__** p2);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "malloc", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* malloc(ulong p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "wcstombs_s", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int wcstombs_s(ulong* p0, sbyte* p1, ulong p2, char* p3, ulong p4);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void free(void* p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("VCRUNTIME140.dll", EntryPoint = "__FrameUnwindFilter", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("VCRUNTIME140.dll", EntryPoint = "__current_exception_context", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** __current_exception_context();
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "terminate", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("VCRUNTIME140.dll", EntryPoint = "__current_exception", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** __current_exception();
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_getFiberPtrId")]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* _getFiberPtrId();
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_cexit", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _cexit();
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", EntryPoint = "Sleep", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(uint p0);
 
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("ucrtbase.dll", EntryPoint = "abort", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void abort();
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("ucrtbase.dll", EntryPoint = "__security_init_cookie")]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_Init_thread_wait_v2")]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _Init_thread_wait_v2();
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_Init_thread_notify")]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _Init_thread_notify();
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_Init_thread_unlock")]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _Init_thread_unlock();
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("ucrtbase.dll", EntryPoint = "_Init_thread_lock")]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _Init_thread_lock();
 
@@ -361,7 +332,7 @@ internal partial class Module1
 	/// Zeroes only the first 8 bytes of the context. Any fields beyond that first word keep their
 	/// old contents.
 	/// </summary>
-	internal static unsafe IXVOFEN.tagAuthContext* ResetAuthContext(IXVOFEN.tagAuthContext* r)
+	internal static unsafe ZOOMSDK.tagAuthContext* ResetAuthContext(ZOOMSDK.tagAuthContext* r)
 	{
 		*(long*)r = 0L;
 		return r;
@@ -415,13 +386,13 @@ internal partial class Module1
 	/// A fresh wrapper is built on every call and nothing is cached. Two calls with the same native
 	/// pointer give two distinct managed objects.
 	/// </summary>
-	internal static unsafe IXVOFEN_DOTNET_WRAP.IAccountInfo WrapAccountInfo(IXVOFEN.IAccountInfo* pInfo)
+	internal static unsafe DALVOBEX.IAccountInfo WrapAccountInfo(ZOOMSDK.IAccountInfo* pInfo)
 	{
 		if (pInfo == null)
 		{
 			return null;
 		}
-		return new global::IXVOFEN_DOTNET_WRAP.IAccountInfoImpl(pInfo);
+		return new global::DALVOBEX.IAccountInfoImpl(pInfo);
 	}
 
 	/// <summary>
@@ -429,33 +400,41 @@ internal partial class Module1
 	/// Both sides must keep the same numbers, for example native value 2 arrives as managed value
 	/// 2. A null account pointer reaches the managed side as null, not as an empty account.
 	/// </summary>
-	internal static unsafe void ProcessLoginResult(IXVOFEN_DOTNET_WRAP.AuthEventHanlder* r, IXVOFEN.LOGINSTATUS ret, IXVOFEN.IAccountInfo* pAccountInfo, IXVOFEN.LoginFailReason reason)
+	internal static unsafe void ProcessLoginResult(DALVOBEX.AuthEventHanlder* r, ZOOMSDK.LOGINSTATUS ret, ZOOMSDK.IAccountInfo* pAccountInfo, ZOOMSDK.LoginFailReason reason)
 	{
-		global::IXVOFEN_DOTNET_WRAP.IAccountInfo s;
+		global::DALVOBEX.IAccountInfo s;
 		if (pAccountInfo == null)
 		{
 			s = null;
 		}
 		else
 		{
-			s = new global::IXVOFEN_DOTNET_WRAP.IAccountInfoImpl(pAccountInfo);
+			s = new global::DALVOBEX.IAccountInfoImpl(pAccountInfo);
 		}
 		// Every login result goes to the shared CAuthServiceDotNetWrap.Instance, whichever handler
 		// raised it.
-		global::IXVOFEN_DOTNET_WRAP.CAuthServiceDotNetWrap.Instance.ProcLoginRet((global::IXVOFEN_DOTNET_WRAP.LOGINSTATUS)ret, s, (global::IXVOFEN_DOTNET_WRAP.LOGINFAILREASON)reason);
+		global::DALVOBEX.CAuthServiceDotNetWrap.Instance.ProcLoginRet((global::DALVOBEX.LOGINSTATUS)ret, s, (global::DALVOBEX.LOGINFAILREASON)reason);
 	}
 
-	internal static unsafe void ProcessLogout(IXVOFEN_DOTNET_WRAP.AuthEventHanlder* r)
+	internal static unsafe void ProcessLogout(DALVOBEX.AuthEventHanlder* r)
 	{
-		global::IXVOFEN_DOTNET_WRAP.CAuthServiceDotNetWrap.Instance.ProcLogout();
+		global::DALVOBEX.CAuthServiceDotNetWrap.Instance.ProcLogout();
 	}
 
-	internal static unsafe void ProcessIdentityExpired(IXVOFEN_DOTNET_WRAP.AuthEventHanlder* r)
+	/// <summary>
+	/// The native AuthResult is cast by numeric value into the managed AuthResult.
+	/// </summary>
+	internal static unsafe void ProcessAuthenticationReturn(DALVOBEX.AuthEventHanlder* r, ZOOMSDK.AuthResult ret)
 	{
-		global::IXVOFEN_DOTNET_WRAP.CAuthServiceDotNetWrap.Instance.ProcZoomIdentityExpired();
+		global::DALVOBEX.CAuthServiceDotNetWrap.Instance.ProcAuthenticationReturn((global::DALVOBEX.AuthResult)ret);
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder* GetAuthHandler(IXVOFEN_DOTNET_WRAP.AuthEventHanlder* r)
+	internal static unsafe void ProcessIdentityExpired(DALVOBEX.AuthEventHanlder* r)
+	{
+		global::DALVOBEX.CAuthServiceDotNetWrap.Instance.ProcZoomIdentityExpired();
+	}
+
+	internal static unsafe DALVOBEX.AuthEventHanlder* GetAuthHandler(DALVOBEX.AuthEventHanlder* r)
 	{
 		return r;
 	}
@@ -493,13 +472,13 @@ internal partial class Module1
 	/// <summary>
 	/// Builds the task in place at r and returns r, so the caller can use the result straight away.
 	/// </summary>
-	internal static unsafe std.OpaqueRecord08* ConstructAuthTask(std.OpaqueRecord08* r, DelegateThunks.mc* _Func, IXVOFEN_DOTNET_WRAP.AuthEventHanlder** s, std.NodeBaseRef* t)
+	internal static unsafe std.OpaqueRecord08* ConstructAuthTask(std.OpaqueRecord08* r, DelegateThunks.mc* _Func, DALVOBEX.AuthEventHanlder** s, std.NodeBaseRef* t)
 	{
 		nft(r, _Func, s, t);
 		return r;
 	}
 
-	internal static unsafe IXVOFEN.AuthResult* IdentityAuthResult(IXVOFEN.AuthResult* _Arg)
+	internal static unsafe ZOOMSDK.AuthResult* IdentityAuthResult(ZOOMSDK.AuthResult* _Arg)
 	{
 		return _Arg;
 	}
@@ -508,9 +487,9 @@ internal partial class Module1
 	/// Only the pointer is stored, not a copy of the AuthResult. The AuthResult must stay alive for
 	/// as long as this block is read.
 	/// </summary>
-	internal static unsafe std.SizedBlock8117* AssignAuthResult(std.SizedBlock8117* r, IXVOFEN.AuthResult* s)
+	internal static unsafe std.SizedBlock8117* AssignAuthResult(std.SizedBlock8117* r, ZOOMSDK.AuthResult* s)
 	{
-		*(IXVOFEN.AuthResult**)r = s;
+		*(ZOOMSDK.AuthResult**)r = s;
 		return r;
 	}
 
@@ -518,23 +497,23 @@ internal partial class Module1
 	/// Builds the login task in place at r from the function, handler, and the three tuple parts,
 	/// then returns r.
 	/// </summary>
-	internal static unsafe std.OpaqueRecord09* ConstructLoginTask(std.OpaqueRecord09* r, DelegateThunks.ma* _Func, IXVOFEN_DOTNET_WRAP.AuthEventHanlder** s, std.NodeBaseRef* t, std.xm* x, std.xn* y)
+	internal static unsafe std.OpaqueRecord09* ConstructLoginTask(std.OpaqueRecord09* r, DelegateThunks.ma* _Func, DALVOBEX.AuthEventHanlder** s, std.NodeBaseRef* t, std.xm* x, std.xn* y)
 	{
 		nfx(r, _Func, s, t, x, y);
 		return r;
 	}
 
-	internal static unsafe IXVOFEN.LOGINSTATUS* IdentityLoginStatus(IXVOFEN.LOGINSTATUS* _Arg)
+	internal static unsafe ZOOMSDK.LOGINSTATUS* IdentityLoginStatus(ZOOMSDK.LOGINSTATUS* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe IXVOFEN.IAccountInfo** IdentityAccountInfo(IXVOFEN.IAccountInfo** _Arg)
+	internal static unsafe ZOOMSDK.IAccountInfo** IdentityAccountInfo(ZOOMSDK.IAccountInfo** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe IXVOFEN.LoginFailReason* IdentityLoginFailReason(IXVOFEN.LoginFailReason* _Arg)
+	internal static unsafe ZOOMSDK.LoginFailReason* IdentityLoginFailReason(ZOOMSDK.LoginFailReason* _Arg)
 	{
 		return _Arg;
 	}
@@ -543,7 +522,7 @@ internal partial class Module1
 	/// A default _Exact_args_t value is passed only to pick the exact-argument form of the
 	/// constructor. The result is built in place at r.
 	/// </summary>
-	internal static unsafe std.SizedBlock24121* ConstructLoginResult(std.SizedBlock24121* r, IXVOFEN.LOGINSTATUS* s, IXVOFEN.IAccountInfo** t, IXVOFEN.LoginFailReason* x)
+	internal static unsafe std.SizedBlock24121* ConstructLoginResult(std.SizedBlock24121* r, ZOOMSDK.LOGINSTATUS* s, ZOOMSDK.IAccountInfo** t, ZOOMSDK.LoginFailReason* x)
 	{
 		std._Exact_args_t y = default(std._Exact_args_t);
 		nix(r, y, s, t, x);
@@ -591,7 +570,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** SelectAuthHandler(IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _Tid, std.SizedBlock8117* _Ut)
+	internal static unsafe DALVOBEX.AuthEventHanlder** SelectAuthHandler(DALVOBEX.AuthEventHanlder** _Tid, std.SizedBlock8117* _Ut)
 	{
 		return _Tid;
 	}
@@ -609,9 +588,9 @@ internal partial class Module1
 	/// Reads back the pointer that AssignAuthResult wrote into the first word of the block. The
 	/// first argument plays no part in the result.
 	/// </summary>
-	internal static unsafe IXVOFEN.AuthResult* ExtractAuthResult(std.NodeBaseRef* _Tid, std.SizedBlock8117* _Ut)
+	internal static unsafe ZOOMSDK.AuthResult* ExtractAuthResult(std.NodeBaseRef* _Tid, std.SizedBlock8117* _Ut)
 	{
-		return *(IXVOFEN.AuthResult**)_Ut;
+		return *(ZOOMSDK.AuthResult**)_Ut;
 	}
 
 	internal static unsafe std.SizedBlock24121* IdentityXp(std.SizedBlock24121* _Arg)
@@ -619,7 +598,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** SelectAuthHandlerPtr(IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _Tid, std.SizedBlock24121* _Ut)
+	internal static unsafe DALVOBEX.AuthEventHanlder** SelectAuthHandlerPtr(DALVOBEX.AuthEventHanlder** _Tid, std.SizedBlock24121* _Ut)
 	{
 		return _Tid;
 	}
@@ -636,17 +615,17 @@ internal partial class Module1
 	/// The result is taken from the pointer in the first word of the block. The block must have
 	/// been built so that this word holds a LoginFailReason pointer.
 	/// </summary>
-	internal static unsafe IXVOFEN.LoginFailReason* ExtractLoginFailReason(std.xn* _Tid, std.SizedBlock24121* _Ut)
+	internal static unsafe ZOOMSDK.LoginFailReason* ExtractLoginFailReason(std.xn* _Tid, std.SizedBlock24121* _Ut)
 	{
-		return *(IXVOFEN.LoginFailReason**)_Ut;
+		return *(ZOOMSDK.LoginFailReason**)_Ut;
 	}
 
 	/// <summary>
 	/// Treats the start of the tuple as the handler pointer slot, with no conversion applied.
 	/// </summary>
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** CastXqToHandler(std.SizedBlock8077* _Tuple)
+	internal static unsafe DALVOBEX.AuthEventHanlder** CastXqToHandler(std.SizedBlock8077* _Tuple)
 	{
-		return (IXVOFEN_DOTNET_WRAP.AuthEventHanlder**)_Tuple;
+		return (DALVOBEX.AuthEventHanlder**)_Tuple;
 	}
 
 	internal static unsafe std.gi* IdentityGi(std.gi* _Arg)
@@ -654,7 +633,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** SelectHandlerFromGi(IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _Tid, std.gi* _Ut)
+	internal static unsafe DALVOBEX.AuthEventHanlder** SelectHandlerFromGi(DALVOBEX.AuthEventHanlder** _Tid, std.gi* _Ut)
 	{
 		return _Tid;
 	}
@@ -664,7 +643,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** IdentityHandlerPtr(IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _Arg)
+	internal static unsafe DALVOBEX.AuthEventHanlder** IdentityHandlerPtr(DALVOBEX.AuthEventHanlder** _Arg)
 	{
 		return _Arg;
 	}
@@ -678,9 +657,9 @@ internal partial class Module1
 	/// Same rule as AssignAuthResult: the block holds the pointer, so the pointed-to AuthResult
 	/// must outlive it.
 	/// </summary>
-	internal static unsafe std.SizedBlock8117* AssignAuthResultValue(std.SizedBlock8117* r, IXVOFEN.AuthResult* _This_arg)
+	internal static unsafe std.SizedBlock8117* AssignAuthResultValue(std.SizedBlock8117* r, ZOOMSDK.AuthResult* _This_arg)
 	{
-		*(IXVOFEN.AuthResult**)r = _This_arg;
+		*(ZOOMSDK.AuthResult**)r = _This_arg;
 		return r;
 	}
 
@@ -708,7 +687,7 @@ internal partial class Module1
 	/// Same in-place construction as ConstructLoginResult, again with a default _Exact_args_t as
 	/// the selector.
 	/// </summary>
-	internal static unsafe std.SizedBlock24121* ConstructLoginResultValue(std.SizedBlock24121* r, IXVOFEN.LOGINSTATUS* _This_arg, IXVOFEN.IAccountInfo** s, IXVOFEN.LoginFailReason* t)
+	internal static unsafe std.SizedBlock24121* ConstructLoginResultValue(std.SizedBlock24121* r, ZOOMSDK.LOGINSTATUS* _This_arg, ZOOMSDK.IAccountInfo** s, ZOOMSDK.LoginFailReason* t)
 	{
 		std._Exact_args_t x = default(std._Exact_args_t);
 		nix(r, x, _This_arg, s, t);
@@ -745,7 +724,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** SelectAuthHandlerFromXl(IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _Tid, std.SizedBlock8117* unused)
+	internal static unsafe DALVOBEX.AuthEventHanlder** SelectAuthHandlerFromXl(DALVOBEX.AuthEventHanlder** _Tid, std.SizedBlock8117* unused)
 	{
 		return _Tid;
 	}
@@ -753,22 +732,22 @@ internal partial class Module1
 	/// <summary>
 	/// Same read as ExtractAuthResult: the pointer comes from the first word of the block.
 	/// </summary>
-	internal static unsafe IXVOFEN.AuthResult* ExtractAuthResultFromXj(std.NodeBaseRef* unused, std.SizedBlock8117* _Ut)
+	internal static unsafe ZOOMSDK.AuthResult* ExtractAuthResultFromXj(std.NodeBaseRef* unused, std.SizedBlock8117* _Ut)
 	{
-		return *(IXVOFEN.AuthResult**)_Ut;
+		return *(ZOOMSDK.AuthResult**)_Ut;
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** SelectAuthHandlerFromXp(IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _Tid, std.SizedBlock24121* unused)
+	internal static unsafe DALVOBEX.AuthEventHanlder** SelectAuthHandlerFromXp(DALVOBEX.AuthEventHanlder** _Tid, std.SizedBlock24121* unused)
 	{
 		return _Tid;
 	}
 
-	internal static unsafe IXVOFEN.LoginFailReason* ExtractLoginFailReasonFromXn(std.xn* unused, std.SizedBlock24121* _Ut)
+	internal static unsafe ZOOMSDK.LoginFailReason* ExtractLoginFailReasonFromXn(std.xn* unused, std.SizedBlock24121* _Ut)
 	{
-		return *(IXVOFEN.LoginFailReason**)_Ut;
+		return *(ZOOMSDK.LoginFailReason**)_Ut;
 	}
 
-	internal static unsafe IXVOFEN_DOTNET_WRAP.AuthEventHanlder** SelectAuthHandlerFromGi(IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _Tid, std.gi* unused)
+	internal static unsafe DALVOBEX.AuthEventHanlder** SelectAuthHandlerFromGi(DALVOBEX.AuthEventHanlder** _Tid, std.gi* unused)
 	{
 		return _Tid;
 	}
@@ -777,7 +756,7 @@ internal partial class Module1
 	/// Copies one 8-byte word, the handler pointer, not the handler it points to. Both references
 	/// then point to the same handler.
 	/// </summary>
-	internal static unsafe std.SizedBlock8077* CopyAuthHandlerRef(std.SizedBlock8077* r, IXVOFEN_DOTNET_WRAP.AuthEventHanlder** _This_arg)
+	internal static unsafe std.SizedBlock8077* CopyAuthHandlerRef(std.SizedBlock8077* r, DALVOBEX.AuthEventHanlder** _This_arg)
 	{
 		*(long*)r = *(long*)_This_arg;
 		return r;
@@ -787,9 +766,9 @@ internal partial class Module1
 	/// The tag argument only selects this overload. As elsewhere, the AuthResult is referenced, not
 	/// copied.
 	/// </summary>
-	internal static unsafe std.SizedBlock8117* AssignAuthResultExact(std.SizedBlock8117* r, std._Exact_args_t unused, IXVOFEN.AuthResult* _This_arg)
+	internal static unsafe std.SizedBlock8117* AssignAuthResultExact(std.SizedBlock8117* r, std._Exact_args_t unused, ZOOMSDK.AuthResult* _This_arg)
 	{
-		*(IXVOFEN.AuthResult**)r = _This_arg;
+		*(ZOOMSDK.AuthResult**)r = _This_arg;
 		return r;
 	}
 

@@ -1,15 +1,13 @@
 partial class Module1 {
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal extern static unsafe void delete(void* pointer, ulong size);
-
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal extern static unsafe void delete(void* pointer);
-
 	internal static unsafe void OnSpeakerListChanged(DALVOBEX.AudioSettingContextEventHandler* self, ZOOMSDK.ContextHandle* newSpeakers) {
 		if (DALVOBEX.CAudioSettingContextDotNetWrap.Instance != null) {
 			DALVOBEX.CAudioSettingContextDotNetWrap.Instance.procComputerSpeakerDeviceChanged(DALVOBEX.CAudioSettingContextDotNetWrap.ConvertSpeakerList(newSpeakers));
+		}
+	}
+
+	internal static unsafe void OnMicListChanged(DALVOBEX.AudioSettingContextEventHandler* self, ZOOMSDK.ProfileHandle* newMics) {
+		if (DALVOBEX.CAudioSettingContextDotNetWrap.Instance != null) {
+			DALVOBEX.CAudioSettingContextDotNetWrap.Instance.procComputerMicDeviceChanged(DALVOBEX.CAudioSettingContextDotNetWrap.ConvertMicList(newMics));
 		}
 	}
 

@@ -5,20 +5,6 @@ using System.Security;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// Native sized operator delete. The size must equal the size of the original allocation.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* block, ulong size);
-
-    /// <summary>
-    /// Native unsized operator delete, for blocks whose size is not passed back.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* block);
-
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AgqIsValid(std.OpaqueRecord21* _Arg)
     {
@@ -822,6 +808,16 @@ internal partial class Module1
         if (DALVOBEX.CMeetingAudioControllerDotNetWrap.Instance != null)
         {
             DALVOBEX.CMeetingAudioControllerDotNetWrap.Instance.procUserActiveAudioChange(ovs(plstActiveAudio));
+        }
+    }
+
+    internal static unsafe void RaiseUserAudioStatusChange(DALVOBEX.MeetingAudioControllerEventHanlder* handler, ZOOMSDK.ItemHandle* lstAudioStatusChange, char* strAudioStatusList)
+    {
+        // As with the active-audio list, the native list is converted only when a managed
+        // controller exists.
+        if (DALVOBEX.CMeetingAudioControllerDotNetWrap.Instance != null)
+        {
+            DALVOBEX.CMeetingAudioControllerDotNetWrap.Instance.procUserAudioStatusChange(ConvertUserAudioStatusList(lstAudioStatusChange));
         }
     }
 

@@ -1,0 +1,82 @@
+using System;
+using System.Runtime.InteropServices;
+
+// The C++ runtime's module state and natives behind Module1.6.cs. There is no native runtime half
+// in this build to start: nothing here is started, it only gives the not-started code its bodies.
+internal partial class Module1
+{
+    internal enum __scrt_native_startup_state { __scrt_uninitialized, __scrt_initializing, __scrt_initialized }
+
+    internal static __scrt_native_startup_state __scrt_current_native_startup_state;
+    internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
+    internal static bool mya;
+    internal static bool myc;
+    internal static int myd;
+    internal static bool myf;
+    internal static bool myi;
+    internal static unsafe delegate*<void>* naf;
+    internal static unsafe delegate*<void>* naj;
+    internal static ulong nag;
+
+    /// <summary>A malloc'd C string copy of str, freed by FreePlatformString.</summary>
+    internal static unsafe long vuv(DALVOBEX.PlatformString2CharHelper* r, string str)
+    {
+        return (long)Marshal.StringToCoTaskMemAnsi(str);
+    }
+
+    internal static bool vvi() { return false; }
+    internal static bool vvj() { return false; }
+    internal static void vvm() { }
+    internal static unsafe void vwa(b.LanguageSupport* r) { }
+    internal static void vwd() { }
+    internal static void _app_exit_callback() { }
+    internal static void _exit_callback() { }
+
+    /// <summary>Stores the state object behind a GCHandle in ExitListHead.</summary>
+    internal static unsafe void vwp(object value)
+    {
+        ExitListHead = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+    }
+
+    internal static unsafe object vwq()
+    {
+        return ExitListHead == null ? null : GCHandle.FromIntPtr(new IntPtr(ExitListHead)).Target;
+    }
+
+    internal static unsafe void vwr()
+    {
+        if (ExitListHead != null) GCHandle.FromIntPtr(new IntPtr(ExitListHead)).Free();
+        ExitListHead = null;
+    }
+
+    /// <summary>Runs the destructor on each of count elements, last first.</summary>
+    internal static unsafe void __ehvec_dtor(void* ptr, ulong size, ulong count, delegate*<void*, void> destructor)
+    {
+        while (count-- > 0) destructor((byte*)ptr + count * size);
+    }
+}
+
+namespace b
+{
+    internal enum Progress { NotStarted, Started, Finished }
+    internal struct LanguageSupport { }
+    internal sealed class ThisModule { }
+
+    internal class ModuleLoadException : Exception
+    {
+        public ModuleLoadException(string message) : base(message) { }
+        public ModuleLoadException(string message, Exception innerException) : base(message, innerException) { }
+    }
+
+    internal class ModuleLoadExceptionHandlerException : ModuleLoadException
+    {
+        public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException) { NestedException = nestedException; }
+        public Exception NestedException { get; }
+    }
+
+    internal sealed class ModuleUninitializer
+    {
+        internal static readonly ModuleUninitializer _ModuleUninitializer = new ModuleUninitializer();
+        internal void AddHandler(EventHandler handler) { AppDomain.CurrentDomain.DomainUnload += handler; }
+    }
+}
