@@ -15,6 +15,7 @@ namespace ZOOMSDK
     {
         static readonly Dictionary<Type, IntPtr> services = new Dictionary<Type, IntPtr>();
         static readonly List<IntPtr> objects = new List<IntPtr>();
+        static readonly Dictionary<Type, IntPtr> newest = new Dictionary<Type, IntPtr>();
 
         /// <summary>The one object of a service or controller type, made on first use.</summary>
         public static T* Get<T>() where T : unmanaged
@@ -29,7 +30,14 @@ namespace ZOOMSDK
         {
             T* p = (T*)NativeMemory.AllocZeroed((nuint)sizeof(T));
             objects.Add((IntPtr)p);
+            newest[typeof(T)] = (IntPtr)p;
             return p;
+        }
+
+        /// <summary>The object of that type the SDK made last, as the host's part finds it.</summary>
+        public static T* Newest<T>() where T : unmanaged
+        {
+            return newest.TryGetValue(typeof(T), out IntPtr p) ? (T*)p : null;
         }
 
         public static SDKError CleanUp()
@@ -38,6 +46,7 @@ namespace ZOOMSDK
             foreach (IntPtr p in objects) NativeMemory.Free((void*)p);
             objects.Clear();
             services.Clear();
+            newest.Clear();
             return SDKError.SDKERR_SUCCESS;
         }
 
