@@ -20,7 +20,7 @@ namespace DALVOBEX
     public enum ShareType : int { }
     public enum SharingStatus : int { }
 
-    public struct HWNDDotNet { public uint value; }
+    public struct HWNDDotNet { }
     public struct RECT { public int Left; public int Top; public int Right; public int Bottom; }
 
     public interface IAccountInfo { string GetDisplayName(); }
