@@ -17,7 +17,8 @@ internal partial class Module1
         ((void**)binder)[1] = handler;
     }
 
-    private static unsafe void ConstructHeldBinder(void* binder, void* _Func, void* handler)
+    /// <summary>Also writes the binders the glue has no constructor for (annotation object, share render, video container).</summary>
+    internal static unsafe void ConstructHeldBinder(void* binder, void* _Func, void* handler)
     {
         *(long*)binder = *(long*)_Func;
         CopyHandle((AnnotationObjHandle*)HeldHandler(binder), (AnnotationObjHandle*)handler);

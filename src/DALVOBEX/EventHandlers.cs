@@ -343,8 +343,8 @@ namespace DALVOBEX
         {
             CustomizedAnnotationObjEventSink* s = NativeHandler.New<CustomizedAnnotationObjEventSink>();
             s->Table.onAnnotationObjToolChange = &OnAnnotationObjToolChange;
-            NativeHandler.Bind(&s->ToolChange, (delegate*<CustomizedAnnotationObjEventHandler*, ZOOMSDK.AnnotationToolType, void>)&Module1.OnAnnotationObjToolChange, null);
-            Module1.CopyHandle((AnnotationObjHandle*)((long*)&s->ToolChange + 1), (AnnotationObjHandle*)handler);
+            delegate*<CustomizedAnnotationObjEventHandler*, ZOOMSDK.AnnotationToolType, void> tool = &Module1.OnAnnotationObjToolChange;
+            Module1.ConstructHeldBinder(&s->ToolChange, &tool, handler);
             return s;
         }
 
@@ -365,11 +365,11 @@ namespace DALVOBEX
             s->Table.onSharingContentStartReceiving = &OnSharingContentStartReceiving;
             s->Table.onSharingSourceNotification = &OnSharingSourceNotification;
             s->Table.onWindowMsgNotification = &OnWindowMsgNotification;
-            NativeHandler.Bind(&s->ContentStartReceiving, (delegate*<CustomizedShareRenderEventHandler*, void>)&Module1.OnSharingContentStartReceiving, null);
-            Module1.CopyHandle((ShareRenderHandle*)((long*)&s->ContentStartReceiving + 1), (ShareRenderHandle*)handler);
-            NativeHandler.Bind(&s->SourceNotification, (delegate*<CustomizedShareRenderEventHandler*, uint, void>)&Module1.OnSharingSourceNotification, null);
-            Module1.CopyHandle((ShareRenderHandle*)((long*)&s->SourceNotification + 1), (ShareRenderHandle*)handler);
+            delegate*<CustomizedShareRenderEventHandler*, void> start = &Module1.OnSharingContentStartReceiving;
+            delegate*<CustomizedShareRenderEventHandler*, uint, void> source = &Module1.OnSharingSourceNotification;
             delegate*<CustomizedShareRenderEventHandler*, uint, ulong, long, void> msg = &Module1.OnShareRenderWindowMsgNotification;
+            Module1.ConstructHeldBinder(&s->ContentStartReceiving, &start, handler);
+            Module1.ConstructHeldBinder(&s->SourceNotification, &source, handler);
             Module1.ConstructPair(&s->WindowMsg, (DelegateThunks.ShareRenderRefJ*)&msg, handler, null, null, null);
             return s;
         }
@@ -399,13 +399,13 @@ namespace DALVOBEX
             s->Table.onWindowMsgNotification = &OnWindowMsgNotification;
             delegate*<CustomizedVideoContainerEventHandler*, IVideoRenderElement*, uint, void> user = &Module1.OnRenderUserChanged;
             delegate*<CustomizedVideoContainerEventHandler*, IVideoRenderElement*, ZOOMSDK.VideoRenderDataType, void> dataType = &Module1.OnRenderDataTypeChanged;
+            delegate*<CustomizedVideoContainerEventHandler*, tagRECT, void> layout = &Module1.OnLayoutNotification;
+            delegate*<CustomizedVideoContainerEventHandler*, IVideoRenderElement*, void> destroyed = &Module1.OnVideoRenderElementDestroyed;
             delegate*<CustomizedVideoContainerEventHandler*, uint, ulong, long, void> msg = &Module1.OnVideoContainerWindowMsgNotification;
             Module1.InitAgqFromAhi(&s->RenderUserChanged, (DelegateThunks.VideoContainerEventProxyI*)&user, handler, null, null);
             Module1.InitAgrFromAhh(&s->RenderDataTypeChanged, (DelegateThunks.VideoContainerEventProxyH*)&dataType, handler, null, null);
-            NativeHandler.Bind(&s->Layout, (delegate*<CustomizedVideoContainerEventHandler*, tagRECT, void>)&Module1.OnLayoutNotification, null);
-            Module1.AssignVideoContainerHandle((GCHandleHolder*)((long*)&s->Layout + 1), (GCHandleHolder*)handler);
-            NativeHandler.Bind(&s->ElementDestroyed, (delegate*<CustomizedVideoContainerEventHandler*, IVideoRenderElement*, void>)&Module1.OnVideoRenderElementDestroyed, null);
-            Module1.AssignVideoContainerHandle((GCHandleHolder*)((long*)&s->ElementDestroyed + 1), (GCHandleHolder*)handler);
+            Module1.ConstructHeldBinder(&s->Layout, &layout, handler);
+            Module1.ConstructHeldBinder(&s->ElementDestroyed, &destroyed, handler);
             Module1.InitAguFromAhe(&s->WindowMsg, (DelegateThunks.VideoContainerEventProxyE*)&msg, handler, null, null, null);
             return s;
         }
