@@ -290,5 +290,6 @@ internal partial class Module1
     }
 
     internal static unsafe void obg(std.afh* self, std.afi* allocator) { FreeList(self); }
-    internal static unsafe std.afu* obo(std.afi* allocator) { return AllocateAfuArray(allocator, 1UL); }
+    /// <summary>A new head node: an empty circular list links the head to itself.</summary>
+    internal static unsafe std.afu* obo(std.afi* allocator) { std.afu* head = AllocateAfuArray(allocator, 1UL); ((void**)head)[0] = ((void**)head)[1] = head; return head; }
 }

@@ -21,7 +21,13 @@ internal partial class Module1
     /// <summary>A malloc'd C string copy of str, freed by FreePlatformString.</summary>
     internal static unsafe long vuv(DALVOBEX.PlatformString2CharHelper* r, string str)
     {
-        return (long)Marshal.StringToCoTaskMemAnsi(str);
+        IntPtr ansi = Marshal.StringToCoTaskMemAnsi(str);
+        if (ansi == IntPtr.Zero) return 0L;
+        ReadOnlySpan<byte> text = MemoryMarshal.CreateReadOnlySpanFromNullTerminated((byte*)ansi);
+        byte* copy = (byte*)NativeMemory.AllocZeroed((nuint)text.Length + 1);
+        text.CopyTo(new Span<byte>(copy, text.Length));
+        Marshal.FreeCoTaskMem(ansi);
+        return (long)copy;
     }
 
     internal static bool vvi() { return false; }

@@ -430,7 +430,7 @@ partial class Module1 {
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ListIteratorEqualsB(std.ListIteratorB* self, std.ListIteratorB* _Right) {
-		return (*(long*)self == *(long*)_Right ? 0 : 1) != 0;
+		return (*(long*)self == *(long*)_Right ? 1 : 0) != 0;
 	}
 
 	internal static unsafe std.ListIteratorC* ResetListIteratorC(std.ListIteratorC* self) {
@@ -444,7 +444,7 @@ partial class Module1 {
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ListIteratorEqualsD(std.ListIteratorD* self, std.ListIteratorD* _Right) {
-		return (*(long*)self == *(long*)_Right ? 0 : 1) != 0;
+		return (*(long*)self == *(long*)_Right ? 1 : 0) != 0;
 	}
 
 	internal static unsafe std.ListIteratorE* ResetListIteratorE(std.ListIteratorE* self) {
@@ -458,7 +458,7 @@ partial class Module1 {
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ListIteratorEqualsF(std.ListIteratorF* self, std.ListIteratorF* _Right) {
-		return (*(long*)self == *(long*)_Right ? 0 : 1) != 0;
+		return (*(long*)self == *(long*)_Right ? 1 : 0) != 0;
 	}
 
 	internal static unsafe std.ListIteratorA* CopyListHeadRefA(std.ListHeadRefA* self, std.ListIteratorA* result) {
@@ -524,7 +524,7 @@ partial class Module1 {
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ListIteratorNotEqualsB(std.ListIteratorB* self, std.ListIteratorB* _Right) {
-		return (*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+		return (*(long*)self == *(long*)_Right ? 0 : 1) != 0;
 	}
 
 	internal static unsafe std.ListIteratorB* ResetListIteratorB(std.ListIteratorB* self) {
@@ -543,7 +543,7 @@ partial class Module1 {
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ListIteratorNotEqualsD(std.ListIteratorD* self, std.ListIteratorD* _Right) {
-		return (*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+		return (*(long*)self == *(long*)_Right ? 0 : 1) != 0;
 	}
 
 	internal static unsafe std.ListIteratorD* ResetListIteratorD(std.ListIteratorD* self) {
@@ -562,7 +562,7 @@ partial class Module1 {
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool ListIteratorNotEqualsF(std.ListIteratorF* self, std.ListIteratorF* _Right) {
-		return (*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+		return (*(long*)self == *(long*)_Right ? 0 : 1) != 0;
 	}
 
 	internal static unsafe std.ListIteratorF* ResetListIteratorF(std.ListIteratorF* self) {
