@@ -11,7 +11,8 @@ internal partial class Module1
     private static unsafe void* BoundHandler(void* binder) { return ((void**)binder)[1]; }
     private static unsafe void* HeldHandler(void* binder) { return (long*)binder + 1; }
 
-    private static unsafe void ConstructBinder(void* binder, void* _Func, void* handler)
+    /// <summary>Also writes the binders the glue has no constructor for (logout, identity expired, live stream).</summary>
+    internal static unsafe void ConstructBinder(void* binder, void* _Func, void* handler)
     {
         *(long*)binder = *(long*)_Func;
         ((void**)binder)[1] = handler;

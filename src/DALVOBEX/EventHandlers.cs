@@ -13,13 +13,6 @@ namespace DALVOBEX
         {
             return (T*)NativeMemory.AllocZeroed((nuint)sizeof(T));
         }
-
-        /// <summary>For binders the glue has no constructor for: entry function, then bound handler.</summary>
-        internal static void Bind(void* binder, void* func, void* handler)
-        {
-            ((void**)binder)[0] = func;
-            ((void**)binder)[1] = handler;
-        }
     }
 
     internal unsafe struct AuthEventHanlder
@@ -39,10 +32,12 @@ namespace DALVOBEX
             h->Table.onZoomIdentityExpired = &OnZoomIdentityExpired;
             delegate*<AuthEventHanlder*, ZOOMSDK.AuthResult, void> auth = &Module1.ProcessAuthenticationReturn;
             delegate*<AuthEventHanlder*, ZOOMSDK.LOGINSTATUS, ZOOMSDK.IAccountInfo*, LoginFailReason, void> login = &Module1.ProcessLoginResult;
+            delegate*<AuthEventHanlder*, void> logout = &Module1.ProcessLogout;
+            delegate*<AuthEventHanlder*, void> expired = &Module1.ProcessIdentityExpired;
             Module1.ConstructAuthTask((std.OpaqueRecord08*)&h->AuthenticationReturn, (DelegateThunks.mc*)&auth, &h, null);
             Module1.ConstructLoginTask((std.OpaqueRecord09*)&h->LoginRet, (DelegateThunks.ma*)&login, &h, null, null, null);
-            NativeHandler.Bind(&h->Logout, (delegate*<AuthEventHanlder*, void>)&Module1.ProcessLogout, h);
-            NativeHandler.Bind(&h->IdentityExpired, (delegate*<AuthEventHanlder*, void>)&Module1.ProcessIdentityExpired, h);
+            Module1.ConstructBinder(&h->Logout, &logout, h);
+            Module1.ConstructBinder(&h->IdentityExpired, &expired, h);
             return h;
         }
 
@@ -238,7 +233,8 @@ namespace DALVOBEX
         {
             MeetingLiveStreamEventHandler* h = NativeHandler.New<MeetingLiveStreamEventHandler>();
             h->Table.onLiveStreamStatusChange = &OnLiveStreamStatusChange;
-            NativeHandler.Bind(&h->StatusChange, (delegate*<MeetingLiveStreamEventHandler*, ZOOMSDK.LiveStreamStatus, void>)&Module1.OnLiveStreamStatusChange, h);
+            delegate*<MeetingLiveStreamEventHandler*, ZOOMSDK.LiveStreamStatus, void> status = &Module1.OnLiveStreamStatusChange;
+            Module1.ConstructBinder(&h->StatusChange, &status, h);
             return h;
         }
 
