@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-// The C++ runtime's module state and natives behind Module1.6.cs. There is no native runtime half
+// The C++ runtime's module state and natives behind Module1.PassHelpersModuleLoad.cs. There is no native runtime half
 // in this build to start: nothing here is started, it only gives the not-started code its bodies.
 internal partial class Module1
 {
