@@ -280,12 +280,12 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The helper's first eight bytes hold the pointer produced by vuv; FreePlatformString releases
+    /// The helper's first eight bytes hold the pointer produced by AllocatePlatformString; FreePlatformString releases
     /// it with free and GetPlatformStringPointer reads it back.
     /// </summary>
     internal static unsafe DALVOBEX.PlatformString2CharHelper* InitPlatformString (DALVOBEX.PlatformString2CharHelper* @r, string str)
     {
-        *(long*)@r = vuv(@r, str);
+        *(long*)@r = AllocatePlatformString(@r, str);
         return @r;
     }
 
@@ -325,22 +325,22 @@ internal partial class Module1 {
     {
         // Keeps both the load failure and the failure of the cleanup that followed it; the nested
         // exception is null when a non-Exception object was thrown.
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", @innerException, @nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", @innerException, @nestedException);
     }
 
     internal static void ThrowLoadException (string @errorMessage)
     {
-        throw new b.ModuleLoadException(@errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(@errorMessage);
     }
 
     internal static void ThrowLoadExceptionWithInner (string @errorMessage, System.Exception @innerException)
     {
-        throw new b.ModuleLoadException(@errorMessage, @innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(@errorMessage, @innerException);
     }
 
     internal static void RegisterUnloadHandler (System.EventHandler @handler)
     {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(@handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(@handler);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -383,7 +383,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsAppExiting()
     {
-        return mya;
+        return AppExiting;
     }
 
     internal static void ResetExitRegistered()
@@ -394,8 +394,8 @@ internal partial class Module1 {
 
     internal static void ResetUnloadStarted()
     {
-        // Clears ExitCode, the once-only guard in OnDomainUnload, so its exit work can run again.
-        ExitCode = 0;
+        // Clears UnloadStarted, the once-only guard in OnDomainUnload, so its exit work can run again.
+        UnloadStarted = 0;
     }
 
     internal static void ResetInitialized()
@@ -405,39 +405,39 @@ internal partial class Module1 {
 
     internal static void ResetInitProgress()
     {
-        InitProgress = b.Progress.NotStarted;
+        InitProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetLoadProgress()
     {
-        ExitProgress = b.Progress.NotStarted;
+        ExitProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetExitProgress()
     {
-        CleanupProgress = b.Progress.NotStarted;
+        CleanupProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetUnloadProgress()
     {
-        ShutdownProgress = b.Progress.NotStarted;
+        ShutdownProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe void OnDefaultAppDomainLoadFailed (b.LanguageSupport* @r)
+    internal static unsafe void OnDefaultAppDomainLoadFailed (CrtImplementationDetails.LanguageSupport* @r)
     {
-        // The message is stored before the step it describes, so a failure in vvm is reported with
+        // The message is stored before the step it describes, so a failure in InitializeDefaultAppDomain is reported with
         // this text when the load error is read back.
-        SetLoadErrorMessage(*(bpa**)&@r, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        vvm();
+        SetLoadErrorMessage(*(LoadState**)&@r, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        InitializeDefaultAppDomain();
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical]
-    internal static unsafe void RegisterUnloadEvents (b.LanguageSupport* @r)
+    internal static unsafe void RegisterUnloadEvents (CrtImplementationDetails.LanguageSupport* @r)
     {
         // Set before registration so a failure in AddHandler is reported with this message.
-        SetLoadErrorMessage(*(bpa**)&@r, "The C++ module failed to load during registration for the unload events.\n");
+        SetLoadErrorMessage(*(LoadState**)&@r, "The C++ module failed to load during registration for the unload events.\n");
         RegisterUnloadHandler(new System.EventHandler(OnDomainUnload));
     }
 
@@ -472,14 +472,14 @@ internal partial class Module1 {
     {
         if (ExitRegistered != 0) {
             // Exchange makes the exit work run at most once even if the event fires repeatedly or
-            // on several threads, until ResetUnloadStarted clears ExitCode.
-            if (System.Threading.Interlocked.Exchange(ref ExitCode, 1) == 0) {
-                // The count is taken before the callback runs, but vwd runs only after it, and
-                // only for the caller that brought myd to zero.
-                bool @r = System.Threading.Interlocked.Decrement(ref myd) == 0;
+            // on several threads, until ResetUnloadStarted clears UnloadStarted.
+            if (System.Threading.Interlocked.Exchange(ref UnloadStarted, 1) == 0) {
+                // The count is taken before the callback runs, but UninitializeLastDomain runs only after it, and
+                // only for the caller that brought LoadedDomainCount to zero.
+                bool @r = System.Threading.Interlocked.Decrement(ref LoadedDomainCount) == 0;
                 RunAppExitCallback();
                 if (@r) {
-                    vwd();
+                    UninitializeLastDomain();
                 }
             }
         }
@@ -488,16 +488,16 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Security.SecurityCritical]
-    internal static unsafe void CompleteUnloadAfterError (b.LanguageSupport* @r, System.Exception @innerException)
+    internal static unsafe void CompleteUnloadAfterError (CrtImplementationDetails.LanguageSupport* @r, System.Exception @innerException)
     {
         // Same teardown as OnDomainUnload without the once-only guard; any failure here is
         // rethrown together with the original load exception.
         try {
             bool @t;
-            @t = System.Threading.Interlocked.Decrement(ref myd) == 0;
+            @t = System.Threading.Interlocked.Decrement(ref LoadedDomainCount) == 0;
             RunAppExitCallback();
             if (@t) {
-                vwd();
+                UninitializeLastDomain();
             }
         }
         catch (System.Exception @s) {
@@ -509,64 +509,64 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe b.LanguageSupport* AllocateLoadStateHandle (b.LanguageSupport* @r)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* AllocateLoadStateHandle (CrtImplementationDetails.LanguageSupport* @r)
     {
         // The first field of the load state receives a new GCHandle; it must later be released
         // with FreeLoadStateHandle.
-        AllocHandleState(*(bpa**)&@r);
+        AllocHandleState(*(LoadState**)&@r);
         return @r;
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeLoadStateHandle (b.LanguageSupport* @r)
+    internal static unsafe void FreeLoadStateHandle (CrtImplementationDetails.LanguageSupport* @r)
     {
-        FreeHandleState(*(bpa**)&@r);
+        FreeHandleState(*(LoadState**)&@r);
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void LoadNativeModule (b.LanguageSupport* @r)
+    internal static unsafe void LoadNativeModule (CrtImplementationDetails.LanguageSupport* @r)
     {
         bool @s;
         @s = false;
         // The increment sits in the finally of an empty try inside a constrained region, so a
-        // thread abort cannot land between raising myd and setting @s.
+        // thread abort cannot land between raising LoadedDomainCount and setting @s.
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
-            SetLoadErrorMessage(*(bpa**)&@r, "The C++ module failed to load.\n");
+            SetLoadErrorMessage(*(LoadState**)&@r, "The C++ module failed to load.\n");
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try {
             }
             finally {
-                System.Threading.Interlocked.Increment(ref myd);
-                // @s records whether myd was raised, so the catch blocks undo the count only when
+                System.Threading.Interlocked.Increment(ref LoadedDomainCount);
+                // @s records whether LoadedDomainCount was raised, so the catch blocks undo the count only when
                 // it was.
                 @s = true;
             }
-            vwa(@r);
+            InitializeLanguageSupport(@r);
         }
         catch (System.Exception @t) {
             if (@s) {
                 CompleteUnloadAfterError(@r, @t);
             }
             // Reports whichever message was set last, so the step that failed names itself.
-            ThrowLoadExceptionWithInner(GetLoadErrorMessage(*(bpa**)&@r), @t);
+            ThrowLoadExceptionWithInner(GetLoadErrorMessage(*(LoadState**)&@r), @t);
         }
         catch {
             if (@s) {
                 CompleteUnloadAfterError(@r, null);
             }
             // A non-Exception throw leaves no inner exception to attach.
-            ThrowLoadExceptionWithInner(GetLoadErrorMessage(*(bpa**)&@r), null);
+            ThrowLoadExceptionWithInner(GetLoadErrorMessage(*(LoadState**)&@r), null);
         }
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe string GetLoadErrorMessage (bpa* @r)
+    internal static unsafe string GetLoadErrorMessage (LoadState* @r)
     {
         System.IntPtr @s;
-        // The first eight bytes of bpa hold a GCHandle as an integer; a zeroed slot is not a valid
+        // The first eight bytes of LoadState hold a GCHandle as an integer; a zeroed slot is not a valid
         // handle, so this must not run after FreeHandleState.
         @s = new System.IntPtr(*(long*)@r);
         System.Runtime.InteropServices.GCHandle @t = ((System.Runtime.InteropServices.GCHandle)@s);
@@ -576,7 +576,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical]
-    internal static unsafe bpa* SetLoadErrorMessage (bpa* @r, string @value)
+    internal static unsafe LoadState* SetLoadErrorMessage (LoadState* @r, string @value)
     {
         System.IntPtr @s;
         @s = new System.IntPtr(*(long*)@r);
@@ -587,7 +587,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical]
-    internal static unsafe void FreeHandleState (bpa* @r)
+    internal static unsafe void FreeHandleState (LoadState* @r)
     {
         System.IntPtr @s;
         @s = new System.IntPtr(*(long*)@r);
@@ -599,7 +599,7 @@ internal partial class Module1 {
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe bpa* AllocHandleState (bpa* @r)
+    internal static unsafe LoadState* AllocHandleState (LoadState* @r)
     {
         System.IntPtr @s;
         // A normal handle with no target yet; SetLoadErrorMessage fills it in later.
@@ -612,10 +612,10 @@ internal partial class Module1 {
     [System.Security.SecurityCritical]
     internal static unsafe System.ValueType GetStateValue()
     {
-        // ExitListHead holds a GCHandle as a pointer; null means no state. The boxed handle is
+        // StateObjectHandle holds a GCHandle as a pointer; null means no state. The boxed handle is
         // returned, not its target.
-        if (ExitListHead != null) {
-            System.IntPtr @r = new System.IntPtr(ExitListHead);
+        if (StateObjectHandle != null) {
+            System.IntPtr @r = new System.IntPtr(StateObjectHandle);
             return (System.ValueType)System.Runtime.InteropServices.GCHandle.FromIntPtr(@r);
         }
         return null;
@@ -625,9 +625,9 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void SetStateValue (object @value)
     {
-        // The old head is cleared before vwp stores the new value.
-        ExitListHead = null;
-        vwp(@value);
+        // The old head is cleared before StoreStateObject stores the new value.
+        StateObjectHandle = null;
+        StoreStateObject(@value);
     }
 
     [System.Security.SecurityCritical]
@@ -636,7 +636,7 @@ internal partial class Module1 {
     internal static bool HasStateValue()
     {
         bool @r;
-        @r = vwq() != null;
+        @r = GetStateObject() != null;
         return @r;
     }
 
@@ -645,22 +645,22 @@ internal partial class Module1 {
     internal static void EnterStateScope()
     {
         // The first entry creates the lock object and restarts the count at 0, so the first call
-        // leaves ExitListLength at 1; each entry needs a matching DecrementStateScope, and vwr
+        // leaves StateScopeCount at 1; each entry needs a matching DecrementStateScope, and FreeStateObject
         // runs when the count returns to zero.
         if (!HasStateValue()) {
             SetStateValue(new object());
-            ExitListLength = 0;
+            StateScopeCount = 0;
         }
-        ExitListLength = ExitListLength + 1;
+        StateScopeCount = StateScopeCount + 1;
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCritical]
     internal static void DecrementStateScope()
     {
-        ExitListLength = ExitListLength + -1;
-        if (ExitListLength == 0) {
-            vwr();
+        StateScopeCount = StateScopeCount + -1;
+        if (StateScopeCount == 0) {
+            FreeStateObject();
         }
     }
 
@@ -670,14 +670,14 @@ internal partial class Module1 {
     {
         // Monitor.Enter throws on null, so the state object must exist; TryLockState and
         // TryUnlockState check this first.
-        System.Threading.Monitor.Enter(vwq());
+        System.Threading.Monitor.Enter(GetStateObject());
     }
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static void UnlockState()
     {
-        System.Threading.Monitor.Exit(vwq());
+        System.Threading.Monitor.Exit(GetStateObject());
     }
 
     [System.Security.SecurityCritical]
@@ -735,9 +735,9 @@ internal partial class Module1 {
             // 256 bytes hold 32 function pointers of 8 bytes each; begin equals end, so the list
             // starts empty, and the stored pointer is encoded with EncodePointer.
             System.IntPtr @r = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-            naf = (delegate*<void>*)EncodePointer(@r.ToPointer());
-            naj = naf;
-            nag = 32;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(@r.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size_m = 32;
             @s = 1;
         }
         // Returns 0 when the state object could not be created, unlike the app-domain variant,
@@ -762,8 +762,8 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static System.ModuleHandle GetThisModuleHandle()
     {
-        // Method tokens are resolved against the module that contains b.ThisModule.
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        // Method tokens are resolved against the module that contains CrtImplementationDetails.ThisModule.
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -9,17 +9,17 @@ internal partial class Module1
 
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
     internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
-    internal static bool mya;
+    internal static bool AppExiting;
     internal static bool myc;
-    internal static int myd;
+    internal static int LoadedDomainCount;
     internal static bool myf;
     internal static bool myi;
-    internal static unsafe delegate*<void>* naf;
-    internal static unsafe delegate*<void>* naj;
-    internal static ulong nag;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
+    internal static unsafe delegate*<void>* __onexitend_m;
+    internal static ulong __exit_list_size_m;
 
     /// <summary>A malloc'd C string copy of str, freed by FreePlatformString.</summary>
-    internal static unsafe long vuv(DALVOBEX.PlatformString2CharHelper* r, string str)
+    internal static unsafe long AllocatePlatformString(DALVOBEX.PlatformString2CharHelper* r, string str)
     {
         IntPtr ansi = Marshal.StringToCoTaskMemAnsi(str);
         if (ansi == IntPtr.Zero) return 0L;
@@ -32,27 +32,27 @@ internal partial class Module1
 
     internal static bool vvi() { return false; }
     internal static bool vvj() { return false; }
-    internal static void vvm() { }
-    internal static unsafe void vwa(b.LanguageSupport* r) { }
-    internal static void vwd() { }
+    internal static void InitializeDefaultAppDomain() { }
+    internal static unsafe void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* r) { }
+    internal static void UninitializeLastDomain() { }
     internal static void _app_exit_callback() { }
     internal static void _exit_callback() { }
 
-    /// <summary>Stores the state object behind a GCHandle in ExitListHead.</summary>
-    internal static unsafe void vwp(object value)
+    /// <summary>Stores the state object behind a GCHandle in StateObjectHandle.</summary>
+    internal static unsafe void StoreStateObject(object value)
     {
-        ExitListHead = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+        StateObjectHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal static unsafe object vwq()
+    internal static unsafe object GetStateObject()
     {
-        return ExitListHead == null ? null : GCHandle.FromIntPtr(new IntPtr(ExitListHead)).Target;
+        return StateObjectHandle == null ? null : GCHandle.FromIntPtr(new IntPtr(StateObjectHandle)).Target;
     }
 
-    internal static unsafe void vwr()
+    internal static unsafe void FreeStateObject()
     {
-        if (ExitListHead != null) GCHandle.FromIntPtr(new IntPtr(ExitListHead)).Free();
-        ExitListHead = null;
+        if (StateObjectHandle != null) GCHandle.FromIntPtr(new IntPtr(StateObjectHandle)).Free();
+        StateObjectHandle = null;
     }
 
     /// <summary>Runs the destructor on each of count elements, last first.</summary>
@@ -62,7 +62,7 @@ internal partial class Module1
     }
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
     internal enum Progress { NotStarted, Started, Finished }
     internal struct LanguageSupport { }

@@ -31,13 +31,13 @@ internal partial class Module1
 	/// code can hold a pointer to it.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static int ExitCode;
+	internal static int UnloadStarted;
 
 	[FixedAddressValueType]
-	internal static b.Progress ExitProgress;
+	internal static CrtImplementationDetails.Progress ExitProgress;
 
 	[FixedAddressValueType]
-	internal static b.Progress ShutdownProgress;
+	internal static CrtImplementationDetails.Progress ShutdownProgress;
 
 	[FixedAddressValueType]
 	internal static int ExitRegistered;
@@ -46,19 +46,19 @@ internal partial class Module1
 	internal static bool Initialized;
 
 	[FixedAddressValueType]
-	internal static b.Progress InitProgress;
+	internal static CrtImplementationDetails.Progress InitProgress;
 
 	[FixedAddressValueType]
-	internal static b.Progress CleanupProgress;
+	internal static CrtImplementationDetails.Progress CleanupProgress;
 
 	[FixedAddressValueType]
 	internal static unsafe delegate*<void>* __onexitend_app_domain;
 
 	[FixedAddressValueType]
-	internal static unsafe void* ExitListHead;
+	internal static unsafe void* StateObjectHandle;
 
 	[FixedAddressValueType]
-	internal static int ExitListLength;
+	internal static int StateScopeCount;
 
 	[FixedAddressValueType]
 	internal static ulong __exit_list_size_app_domain;

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct AnnotationObjHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ShareRenderHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GCHandleHolder { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bpa { }
+[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct LoadState { }
 internal struct HINSTANCE__ { } internal struct _EXCEPTION_POINTERS { } internal struct __std_exception_data { }
 internal struct _s__ThrowInfo { } internal struct hr { } internal struct SMSVerificationCodeErr { }
 internal struct IZoomRetrieveSMSVerificationCodeHandler { } internal struct IZoomVerifySMSVerificationCodeHandler { }
