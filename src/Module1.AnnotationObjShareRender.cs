@@ -86,7 +86,7 @@ internal partial class Module1
 
     internal static unsafe void Invoke(std.lw* _Obj)
     {
-        ned(_Obj);
+        InvokeWithoutArguments(_Obj);
     }
 
     internal static unsafe std.lw* Forward(std.lw* _Arg)
@@ -101,7 +101,7 @@ internal partial class Module1
 
     internal static unsafe void Invoke(std.lv* _Obj, ZOOMSDK.LOGINSTATUS* _Arg1, ZOOMSDK.IAccountInfo** accountInfo, ZOOMSDK.LoginFailReason* failReason)
     {
-        nec(_Obj, _Arg1, accountInfo, failReason);
+        InvokeLoginRet(_Obj, _Arg1, accountInfo, failReason);
     }
 
     internal static unsafe std.lv* Forward(std.lv* _Arg)
@@ -116,7 +116,7 @@ internal partial class Module1
 
     internal static unsafe void Invoke(std.lu* _Obj, ZOOMSDK.AuthResult* _Arg1)
     {
-        neb(_Obj, _Arg1);
+        InvokeAuthenticationReturn(_Obj, _Arg1);
     }
 
     internal static unsafe std.lu* Forward(std.lu* _Arg)
@@ -238,12 +238,12 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.OpaqueBlock88* self)
     {
-        nmf((std.acb*)self);
+        DestroyFunctionAcb((std.acb*)self);
     }
 
     internal static unsafe void* DeletingDestructor(ZOOMSDK.ICustomizedAnnotationObjWrap* self, uint flags)
     {
-        rzr(self);
+        DestroyAnnotationObjWrap(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 88uL);
@@ -310,7 +310,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.acb* self)
     {
-        nmf(self);
+        DestroyFunctionAcb(self);
     }
 
     internal static unsafe ZOOMSDK.AnnotationToolType* Forward(ZOOMSDK.AnnotationToolType* _Arg)
@@ -326,7 +326,7 @@ internal partial class Module1
 
     internal static unsafe std.abv* CopyConstruct(std.abv* self, std.abv* other)
     {
-        yze((std.abw*)self, (std.abw*)other);
+        CopyConstructBinderAbw((std.abw*)self, (std.abw*)other);
         return self;
     }
 
@@ -354,7 +354,7 @@ internal partial class Module1
 
     internal static unsafe void CopyFrom(std.OpaqueBlock88* self, std.OpaqueBlock88* _Right)
     {
-        nmv((std.acb*)self, (std.acb*)_Right);
+        CopyFunctionAcb((std.acb*)self, (std.acb*)_Right);
     }
 
     internal static unsafe std.SizedBlock8116* Forward(std.SizedBlock8116* _Arg)
@@ -406,7 +406,7 @@ internal partial class Module1
         }
         if (_Bytes >= 4096uL)
         {
-            return nnr(_Bytes);
+            return AllocateAligned(_Bytes);
         }
         return @new(_Bytes);
     }
@@ -471,7 +471,7 @@ internal partial class Module1
 
     internal static unsafe void Invoke(std.abv* _Obj, ZOOMSDK.AnnotationToolType* _Arg1)
     {
-        nls(_Obj, _Arg1);
+        InvokeAnnotationObjToolChange(_Obj, _Arg1);
     }
 
     internal static unsafe void Destroy(std.cm.__l2._Guard_type* self)
@@ -517,7 +517,7 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std.abv* Assign(std.abv* self, std.abv* other)
     {
-        nmr((std.abw*)self, (std.abw*)other);
+        AssignBinderAbw((std.abw*)self, (std.abw*)other);
         return self;
     }
 
@@ -548,7 +548,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.SizedBlock64021* self)
     {
-        nqd((std.qv*)self);
+        DestroyFunctionQv((std.qv*)self);
     }
 
     internal static unsafe string WideCharToString(char* wch)
@@ -562,12 +562,12 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.SizedBlock64031* self)
     {
-        npz((std.adn*)self);
+        DestroyFunctionAdn((std.adn*)self);
     }
 
     internal static unsafe void* DeletingDestructor(ZOOMSDK.ICustomizedShareRenderWrap* self, uint flags)
     {
-        sau(self);
+        DestroyShareRenderWrap(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 216uL);
@@ -644,12 +644,12 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.adn* self)
     {
-        npz(self);
+        DestroyFunctionAdn(self);
     }
 
     internal static unsafe void Destroy(std.qv* self)
     {
-        nqd(self);
+        DestroyFunctionQv(self);
     }
 
     internal static unsafe uint* Forward(uint* _Arg)
@@ -676,26 +676,26 @@ internal partial class Module1
     internal static unsafe std.OpaqueBlock24B* ForwardAsTuple(std.OpaqueBlock24B* self, uint* first, ulong* second, long* third)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        ntp(self, tag, first, second, third);
+        ConstructWindowMsgArgs(self, tag, first, second, third);
         return self;
     }
 
     internal static unsafe std.acy* CopyConstruct(std.acy* self, std.acy* other)
     {
-        yzj((std.adb*)self, (std.adb*)other);
+        CopyConstructBinderAdb((std.adb*)self, (std.adb*)other);
         return self;
     }
 
     internal static unsafe std.acz* CopyConstruct(std.acz* self, std.acz* other)
     {
-        yzo((std.adc*)self, (std.adc*)other);
+        CopyConstructBinderAdc((std.adc*)self, (std.adc*)other);
         return self;
     }
 
     internal static unsafe std.ada* ConstructPair(std.ada* self, DelegateThunks.ShareRenderRefJ* _Func, DALVOBEX.CustomizedShareRenderEventHandler* handler, std.NodeBaseRef* first, std.xm* second, std.xn* third)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        nst((std.ade*)self, tag, _Func, handler, first, second, third);
+        ConstructShareRenderWindowMsgBinder((std.ade*)self, tag, _Func, handler, first, second, third);
         return self;
     }
 
@@ -711,12 +711,12 @@ internal partial class Module1
 
     internal static unsafe void CopyFrom(std.SizedBlock64031* self, std.SizedBlock64031* _Right)
     {
-        nrk((std.adn*)self, (std.adn*)_Right);
+        CopyFunctionAdn((std.adn*)self, (std.adn*)_Right);
     }
 
     internal static unsafe void CopyFrom(std.SizedBlock64021* self, std.SizedBlock64021* _Right)
     {
-        nrl((std.qv*)self, (std.qv*)_Right);
+        CopyFunctionQv((std.qv*)self, (std.qv*)_Right);
     }
 
     internal static unsafe DALVOBEX.CustomizedShareRenderEventHandler* GetTupleElement(std.SizedBlock16083* _Tuple)
@@ -808,7 +808,7 @@ internal partial class Module1
     internal static unsafe std.OpaqueBlock24B* ConstructTuple(std.OpaqueBlock24B* self, uint* _This_arg, ulong* second, long* third)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        ntp(self, tag, _This_arg, second, third);
+        ConstructWindowMsgArgs(self, tag, _This_arg, second, third);
         return self;
     }
 
@@ -855,7 +855,7 @@ internal partial class Module1
     internal static unsafe std.SizedBlock24082* ConstructTuple(std.SizedBlock24082* self, DALVOBEX.CustomizedShareRenderEventHandler* _This_arg, std.NodeBaseRef* first, std.xm* second, std.xn* third)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        nus(self, tag, _This_arg, first, second, third);
+        ConstructShareRenderBoundArgs(self, tag, _This_arg, first, second, third);
         return self;
     }
 
@@ -867,7 +867,7 @@ internal partial class Module1
 
     internal static unsafe void DeleteFuncImpl(std.adu* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        nui(self, 0u);
+        DestroyFuncImplAdu(self, 0u);
         void* block;
         if (_Dealloc)
         {
@@ -884,7 +884,7 @@ internal partial class Module1
 
     internal static unsafe void DeleteFuncImpl(std.adv* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        nuj(self, 0u);
+        DestroyFuncImplAdv(self, 0u);
         void* block;
         if (_Dealloc)
         {
@@ -975,7 +975,7 @@ internal partial class Module1
 
     internal static unsafe void Invoke(std.ada* _Obj, uint* _Arg1, ulong* second, long* third)
     {
-        npd(_Obj, _Arg1, second, third);
+        InvokeShareRenderWindowMsg(_Obj, _Arg1, second, third);
     }
 
     internal static unsafe void Destroy(std.cq.__l2._Guard_type* self)
@@ -995,7 +995,7 @@ internal partial class Module1
 
     internal static unsafe void Invoke(std.acz* _Obj, uint* _Arg1)
     {
-        npc(_Obj, _Arg1);
+        InvokeSharingSourceNotification(_Obj, _Arg1);
     }
 
     internal static unsafe void Destroy(std.co.__l2._Guard_type* self)
@@ -1015,7 +1015,7 @@ internal partial class Module1
 
     internal static unsafe void Invoke(std.acy* _Obj)
     {
-        npb(_Obj);
+        InvokeSharingContentStartReceiving(_Obj);
     }
 
     internal static unsafe void Destroy(std.cs.__l2._Guard_type* self)
@@ -1068,14 +1068,14 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std.acz* Assign(std.acz* self, std.acz* other)
     {
-        nrd((std.adc*)self, (std.adc*)other);
+        AssignBinderAdc((std.adc*)self, (std.adc*)other);
         return self;
     }
 
     [SpecialName]
     internal static unsafe std.acy* Assign(std.acy* self, std.acy* other)
     {
-        nqz((std.adb*)self, (std.adb*)other);
+        AssignBinderAdb((std.adb*)self, (std.adb*)other);
         return self;
     }
 
@@ -1109,27 +1109,27 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.OpaqueBlock69* self)
     {
-        nzv((std.afg*)self);
+        DestroyFunctionAfg((std.afg*)self);
     }
 
     internal static unsafe void Destroy(std.OpaqueBlock68* self)
     {
-        nzr((std.aff*)self);
+        DestroyFunctionAff((std.aff*)self);
     }
 
     internal static unsafe void Destroy(std.SizedBlock64020* self)
     {
-        nzn((std.afe*)self);
+        DestroyFunctionAfe((std.afe*)self);
     }
 
     internal static unsafe void Destroy(std.OpaqueBlock67* self)
     {
-        nzj((std.afd*)self);
+        DestroyFunctionAfd((std.afd*)self);
     }
 
     internal static unsafe void Destroy(std.SizedBlock64015* self)
     {
-        nzf((std.afc*)self);
+        DestroyFunctionAfc((std.afc*)self);
     }
 
     internal static unsafe void* DeletingDestructor(std.SizedBlock16038* self, uint flags)

@@ -32,7 +32,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe std.IteratorA* ConstructIteratorA(std.IteratorA* self, DelegateThunks.FunctionObjectB* _Func, DALVOBEX.AudioSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
-		InitIteratorA(self, _Func, handler, tuple);
+		ConstructMicDeviceChangedBinder(self, _Func, handler, tuple);
 		return self;
 	}
 
@@ -46,7 +46,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe std.IteratorWrapperA* ConstructIteratorB(std.IteratorWrapperA* self, DelegateThunks.FunctionObjectA* _Func, DALVOBEX.AudioSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
-		InitIteratorB(self, _Func, handler, tuple);
+		ConstructSpeakerDeviceChangedBinder(self, _Func, handler, tuple);
 		return self;
 	}
 
@@ -206,7 +206,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void InsertSpeakerListB(std.IteratorWrapperA* _Obj, ZOOMSDK.ContextHandle** _Arg1) {
-		InvokeFunctionB(_Obj, _Arg1);
+		InvokeSpeakerDeviceChanged(_Obj, _Arg1);
 	}
 
 	internal static unsafe std.IteratorWrapperA* ForwardIteratorD(std.IteratorWrapperA* _Arg) {
@@ -218,7 +218,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void InsertSpeakerListA(std.IteratorA* _Obj, ZOOMSDK.ProfileHandle** _Arg1) {
-		InvokeFunctionA(_Obj, _Arg1);
+		InvokeMicDeviceChanged(_Obj, _Arg1);
 	}
 
 	internal static unsafe std.IteratorA* ForwardIteratorF(std.IteratorA* _Arg) {
@@ -287,7 +287,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe std.IteratorWrapperC* ConstructIteratorC(std.IteratorWrapperC* self, DelegateThunks.FunctionObjectC* _Func, DALVOBEX.VideoSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
-		InitIteratorC(self, _Func, handler, tuple);
+		ConstructCamDeviceChangedBinder(self, _Func, handler, tuple);
 		return self;
 	}
 
@@ -380,7 +380,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void InsertCameraListB(std.IteratorWrapperC* _Obj, ZOOMSDK.ResourceHandle** _Arg1) {
-		InvokeFunctionC(_Obj, _Arg1);
+		InvokeCamDeviceChanged(_Obj, _Arg1);
 	}
 
 	internal static unsafe std.IteratorWrapperC* ForwardIteratorK(std.IteratorWrapperC* _Arg) {

@@ -71,7 +71,7 @@ internal partial class Module1
 
   internal unsafe static void StoreLiveStreamStatus(aof* _Obj, ZOOMSDK.LiveStreamStatus* _Arg1)
   {
-    Module1.ppf(_Obj, _Arg1);
+    Module1.InvokeLiveStreamStatusChange(_Obj, _Arg1);
   }
 
   internal unsafe static aof* ForwardAofArg(aof* _Arg)
@@ -109,12 +109,12 @@ internal partial class Module1
 
   internal unsafe static void DestroyJpObject(OpaqueBlock33* r)
   {
-    Module1.psl((og*) r);
+    Module1.DestroyFunctionOg((og*) r);
   }
 
   internal unsafe static void DestroyJqObject(OpaqueBlock85* r)
   {
-    Module1.psh((of*) r);
+    Module1.DestroyFunctionOf((of*) r);
   }
 
   internal unsafe static string PtrToStringOrNull(char* wch) => wch == null ? (string) null : new string(wch);
@@ -130,14 +130,14 @@ internal partial class Module1
   {
     if (CMeetingParticipantsControllerDotNetWrap.Instance == null)
       return;
-    CMeetingParticipantsControllerDotNetWrap.Instance.procUserJoin(Module1.pro(lstUserID));
+    CMeetingParticipantsControllerDotNetWrap.Instance.procUserJoin(Module1.ConvertUserIdList(lstUserID));
   }
 
   internal unsafe static void OnParticipantsUserLeft(ParticipantsEventHandler* r, IdentityHandle* lstUserID, char* strUserList)
   {
     if (CMeetingParticipantsControllerDotNetWrap.Instance == null)
       return;
-    CMeetingParticipantsControllerDotNetWrap.Instance.procUserLeft(Module1.pro(lstUserID));
+    CMeetingParticipantsControllerDotNetWrap.Instance.procUserLeft(Module1.ConvertUserIdList(lstUserID));
   }
 
   internal unsafe static void OnParticipantsHostChanged(ParticipantsEventHandler* r, uint userId)
@@ -161,7 +161,7 @@ internal partial class Module1
   {
     if (CMeetingParticipantsControllerDotNetWrap.Instance == null)
       return;
-    CMeetingParticipantsControllerDotNetWrap.Instance.procUserNamesChanged(Module1.pro(lstUserID));
+    CMeetingParticipantsControllerDotNetWrap.Instance.procUserNamesChanged(Module1.ConvertUserIdList(lstUserID));
   }
 
   internal unsafe static ParticipantsEventHandler* ForwardParticipantsHandlerPointer(ParticipantsEventHandler* r) => r;
@@ -174,9 +174,9 @@ internal partial class Module1
 
   internal unsafe static DelegateThunks.ParticipantHostFunc* CastToParticipantHostFunc(NativeBlock24Unit11* r) => (DelegateThunks.ParticipantHostFunc*) r;
 
-  internal unsafe static void DestroyOfObject(of* r) => Module1.psh(r);
+  internal unsafe static void DestroyOfObject(of* r) => Module1.DestroyFunctionOf(r);
 
-  internal unsafe static void DestroyOgObject(og* r) => Module1.psl(r);
+  internal unsafe static void DestroyOgObject(og* r) => Module1.DestroyFunctionOg(r);
 
   internal unsafe static aox* InvokeParticipantHostBinding(
     aox* r,
@@ -186,13 +186,13 @@ internal partial class Module1
     xm* x)
   {
     _One_then_variadic_args_t thenVariadicArgsT = default(_One_then_variadic_args_t);
-    Module1.pvk((NativeBlock24Unit11*) r, thenVariadicArgsT, _Func, s, t, x);
+    Module1.ConstructUserJoinLeftBinder((NativeBlock24Unit11*) r, thenVariadicArgsT, _Func, s, t, x);
     return r;
   }
 
   internal unsafe static aoy* InvokeParticipantNamesBinding(aoy* r, DelegateThunks.ParticipantNamesFunc* _Func, ParticipantsEventHandler** s, NodeBaseRef* t)
   {
-    Module1.ptl(r, _Func, s, t);
+    Module1.ConstructHostChangeBinder(r, _Func, s, t);
     return r;
   }
 
@@ -204,7 +204,7 @@ internal partial class Module1
     xm* x)
   {
     _One_then_variadic_args_t thenVariadicArgsT = default(_One_then_variadic_args_t);
-    Module1.pvi((NativeBlock24Unit12*) r, thenVariadicArgsT, _Func, s, t, x);
+    Module1.ConstructHandStatusBinder((NativeBlock24Unit12*) r, thenVariadicArgsT, _Func, s, t, x);
     return r;
   }
 
@@ -212,7 +212,7 @@ internal partial class Module1
 
   internal unsafe static apa* InvokeParticipantJoinBinding(apa* r, DelegateThunks.ParticipantJoinFunc* _Func, ParticipantsEventHandler** s, NodeBaseRef* t)
   {
-    Module1.ptq(r, _Func, s, t);
+    Module1.ConstructUserNamesChangedBinder(r, _Func, s, t);
     return r;
   }
 
@@ -224,7 +224,7 @@ internal partial class Module1
     xm* x)
   {
     _One_then_variadic_args_t thenVariadicArgsT = default(_One_then_variadic_args_t);
-    Module1.pvi((NativeBlock24Unit12*) r, thenVariadicArgsT, _Func, s, t, x);
+    Module1.ConstructHandStatusBinder((NativeBlock24Unit12*) r, thenVariadicArgsT, _Func, s, t, x);
     return r;
   }
 
@@ -236,13 +236,13 @@ internal partial class Module1
     xm* x)
   {
     _One_then_variadic_args_t thenVariadicArgsT = default(_One_then_variadic_args_t);
-    Module1.pvk((NativeBlock24Unit11*) r, thenVariadicArgsT, _Func, s, t, x);
+    Module1.ConstructUserJoinLeftBinder((NativeBlock24Unit11*) r, thenVariadicArgsT, _Func, s, t, x);
     return r;
   }
 
-  internal unsafe static void SwapOfObjects(OpaqueBlock85* r, OpaqueBlock85* _Right) => Module1.ptv((of*) r, (of*) _Right);
+  internal unsafe static void SwapOfObjects(OpaqueBlock85* r, OpaqueBlock85* _Right) => Module1.CopyFunctionOf((of*) r, (of*) _Right);
 
-  internal unsafe static void SwapOgObjects(OpaqueBlock33* r, OpaqueBlock33* _Right) => Module1.ptw((og*) r, (og*) _Right);
+  internal unsafe static void SwapOgObjects(OpaqueBlock33* r, OpaqueBlock33* _Right) => Module1.CopyFunctionOg((og*) r, (og*) _Right);
 
   internal unsafe static SizedBlock16066* ForwardApkPointer(SizedBlock16066* _Arg) => _Arg;
 
@@ -390,7 +390,7 @@ internal partial class Module1
 
   internal unsafe static apa* ForwardApaValue(apa* _Val) => _Val;
 
-  internal unsafe static void StoreParticipantIdPtr(apa* _Obj, IdentityHandle** _Arg1) => Module1.prz(_Obj, _Arg1);
+  internal unsafe static void StoreParticipantIdPtr(apa* _Obj, IdentityHandle** _Arg1) => Module1.InvokeUserNamesChanged(_Obj, _Arg1);
 
   internal unsafe static apa* ForwardApaArg(apa* _Arg) => _Arg;
 
@@ -398,14 +398,14 @@ internal partial class Module1
 
   internal unsafe static void StoreBoolAndUint(aoz* _Obj, bool* _Arg1, uint* _Arg2)
   {
-    Module1.pry(_Obj, _Arg1, _Arg2);
+    Module1.InvokeHandStatus(_Obj, _Arg1, _Arg2);
   }
 
   internal unsafe static aoz* ForwardAozArg(aoz* _Arg) => _Arg;
 
   internal unsafe static aoy* ForwardAoyValue(aoy* _Val) => _Val;
 
-  internal unsafe static void StoreUintPtr(aoy* _Obj, uint* _Arg1) => Module1.prx(_Obj, _Arg1);
+  internal unsafe static void StoreUintPtr(aoy* _Obj, uint* _Arg1) => Module1.InvokeHostChange(_Obj, _Arg1);
 
   internal unsafe static aoy* ForwardAoyArg(aoy* _Arg) => _Arg;
 
@@ -413,7 +413,7 @@ internal partial class Module1
 
   internal unsafe static void StoreIdAndCharPtr(aox* _Obj, IdentityHandle** _Arg1, char** _Arg2)
   {
-    Module1.prw(_Obj, _Arg1, _Arg2);
+    Module1.InvokeUserJoinLeft(_Obj, _Arg1, _Arg2);
   }
 
   internal unsafe static aox* ForwardAoxArg(aox* _Arg) => _Arg;
@@ -448,7 +448,7 @@ internal partial class Module1
   {
   }
 
-  internal unsafe static void DestroyHfObject(SizedBlock64003* r) => Module1.pzc((qi*) r);
+  internal unsafe static void DestroyHfObject(SizedBlock64003* r) => Module1.DestroyFunctionQi((qi*) r);
 
   internal unsafe static string PtrToStringOrNullAlt(char* wch) => wch == null ? (string) null : new string(wch);
 
@@ -476,7 +476,7 @@ internal partial class Module1
 
   internal unsafe static DelegateThunks.PhoneStatusFunc* CastToPhoneStatusFunc(aqk* r) => (DelegateThunks.PhoneStatusFunc*) r;
 
-  internal unsafe static void DestroyQiObject(qi* r) => Module1.pzc(r);
+  internal unsafe static void DestroyQiObject(qi* r) => Module1.DestroyFunctionQi(r);
 
   internal unsafe static aqj* InvokePhoneStatusBinding(
     aqj* r,
@@ -486,7 +486,7 @@ internal partial class Module1
     xm* x)
   {
     _One_then_variadic_args_t thenVariadicArgsT = default(_One_then_variadic_args_t);
-    Module1.qag((aqk*) r, thenVariadicArgsT, _Func, s, t, x);
+    Module1.ConstructPhoneStatusBinder((aqk*) r, thenVariadicArgsT, _Func, s, t, x);
     return r;
   }
 
@@ -502,11 +502,11 @@ internal partial class Module1
     xm* x)
   {
     _One_then_variadic_args_t thenVariadicArgsT = default(_One_then_variadic_args_t);
-    Module1.qag((aqk*) r, thenVariadicArgsT, _Func, s, t, x);
+    Module1.ConstructPhoneStatusBinder((aqk*) r, thenVariadicArgsT, _Func, s, t, x);
     return r;
   }
 
-  internal unsafe static void SwapHfObjects(SizedBlock64003* r, SizedBlock64003* _Right) => Module1.pzr((qi*) r, (qi*) _Right);
+  internal unsafe static void SwapHfObjects(SizedBlock64003* r, SizedBlock64003* _Right) => Module1.CopyFunctionQi((qi*) r, (qi*) _Right);
 
   internal unsafe static OpaqueBlock16B* ForwardAqpPointer(OpaqueBlock16B* _Arg) => _Arg;
 
@@ -568,7 +568,7 @@ internal partial class Module1
 
   internal unsafe static aqj* ForwardAqjValue(aqj* _Val) => _Val;
 
-  internal unsafe static void StorePhoneStatusAndReason(aqj* _Obj, ZOOMSDK.PhoneStatus* _Arg1, ZOOMSDK.PhoneFailedReason* r) => Module1.pyy(_Obj, _Arg1, r);
+  internal unsafe static void StorePhoneStatusAndReason(aqj* _Obj, ZOOMSDK.PhoneStatus* _Arg1, ZOOMSDK.PhoneFailedReason* r) => Module1.InvokePhoneStatus(_Obj, _Arg1, r);
 
   internal unsafe static aqj* ForwardAqjArg(aqj* _Arg) => _Arg;
 
@@ -600,15 +600,15 @@ internal partial class Module1
   {
   }
 
-  internal unsafe static void DestroyHiObject(OpaqueBlock82* r) => Module1.qdf((qg*) r);
+  internal unsafe static void DestroyHiObject(OpaqueBlock82* r) => Module1.DestroyFunctionQg((qg*) r);
 
-  internal unsafe static void DestroyHlObject(SizedBlock64018* r) => Module1.qdb((qd*) r);
+  internal unsafe static void DestroyHlObject(SizedBlock64018* r) => Module1.DestroyFunctionQd((qd*) r);
 
-  internal unsafe static void DestroyIxObject(OpaqueBlock84* r) => Module1.qcx((pa*) r);
+  internal unsafe static void DestroyIxObject(OpaqueBlock84* r) => Module1.DestroyFunctionPa((pa*) r);
 
-  internal unsafe static void DestroyIyObject(OpaqueBlock18* r) => Module1.qct((oz*) r);
+  internal unsafe static void DestroyIyObject(OpaqueBlock18* r) => Module1.DestroyFunctionOz((oz*) r);
 
-  internal unsafe static void DestroyIzObject(SizedBlock64004* r) => Module1.qcp((oy*) r);
+  internal unsafe static void DestroyIzObject(SizedBlock64004* r) => Module1.DestroyFunctionOy((oy*) r);
 
   internal unsafe static string PtrToStringOrNullBp(char* wch) => wch == null ? (string) null : new string(wch);
 
@@ -683,15 +683,15 @@ internal partial class Module1
 
   internal unsafe static DelegateThunks.CustomLayoutFunc* CastToCustomLayoutFunc(arv* r) => (DelegateThunks.CustomLayoutFunc*) r;
 
-  internal unsafe static void DestroyOyObject(oy* r) => Module1.qcp(r);
+  internal unsafe static void DestroyOyObject(oy* r) => Module1.DestroyFunctionOy(r);
 
-  internal unsafe static void DestroyOzObject(oz* r) => Module1.qct(r);
+  internal unsafe static void DestroyOzObject(oz* r) => Module1.DestroyFunctionOz(r);
 
-  internal unsafe static void DestroyPaObject(pa* r) => Module1.qcx(r);
+  internal unsafe static void DestroyPaObject(pa* r) => Module1.DestroyFunctionPa(r);
 
-  internal unsafe static void DestroyQdObject(qd* r) => Module1.qdb(r);
+  internal unsafe static void DestroyQdObject(qd* r) => Module1.DestroyFunctionQd(r);
 
-  internal unsafe static void DestroyQgObject(qg* r) => Module1.qdf(r);
+  internal unsafe static void DestroyQgObject(qg* r) => Module1.DestroyFunctionQg(r);
 
   internal unsafe static ari* InvokeCustomLayoutBinding(
     ari* r,
@@ -701,7 +701,7 @@ internal partial class Module1
     xm* x,
     xn* y)
   {
-    Module1.qep(r, _Func, s, t, x, y);
+    Module1.ConstructRecording2MP4DoneBinder(r, _Func, s, t, x, y);
     return r;
   }
 
@@ -710,7 +710,7 @@ internal partial class Module1
   internal unsafe static SizedBlock24112* InvokeRecordingDoneBinding(SizedBlock24112* r, bool* s, int* t, char** x)
   {
     _Exact_args_t exactArgsT = default(_Exact_args_t);
-    Module1.qiv(r, exactArgsT, s, t, x);
+    Module1.ConstructRecording2MP4DoneArgs(r, exactArgsT, s, t, x);
     return r;
   }
 
@@ -720,7 +720,7 @@ internal partial class Module1
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {
-    Module1.qes(r, _Func, s, t);
+    Module1.ConstructRecording2MP4ProcessingBinder(r, _Func, s, t);
     return r;
   }
 
@@ -736,7 +736,7 @@ internal partial class Module1
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {
-    Module1.qev(r, _Func, s, t);
+    Module1.ConstructRecordingStatusBinder(r, _Func, s, t);
     return r;
   }
 
@@ -754,7 +754,7 @@ internal partial class Module1
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {
-    Module1.qex(r, _Func, s, t);
+    Module1.ConstructRecordPrivilegeChangedBinder(r, _Func, s, t);
     return r;
   }
 
@@ -770,7 +770,7 @@ internal partial class Module1
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {
-    Module1.qez(r, _Func, s, t);
+    Module1.ConstructLocalRecordingSourceBinder(r, _Func, s, t);
     return r;
   }
 }

@@ -18,27 +18,27 @@ internal partial class Module1
 
     internal unsafe static void CopyIzState(std.SizedBlock64004* target, std.SizedBlock64004* _Right)
     {
-        qfg((std.oy*)target, (std.oy*)_Right);
+        CopyFunctionOy((std.oy*)target, (std.oy*)_Right);
     }
 
     internal unsafe static void CopyIyState(std.OpaqueBlock18* target, std.OpaqueBlock18* _Right)
     {
-        qfh((std.oz*)target, (std.oz*)_Right);
+        CopyFunctionOz((std.oz*)target, (std.oz*)_Right);
     }
 
     internal unsafe static void CopyIxState(std.OpaqueBlock84* target, std.OpaqueBlock84* _Right)
     {
-        qfi((std.pa*)target, (std.pa*)_Right);
+        CopyFunctionPa((std.pa*)target, (std.pa*)_Right);
     }
 
     internal unsafe static void CopyHlState(std.SizedBlock64018* target, std.SizedBlock64018* _Right)
     {
-        qfj((std.qd*)target, (std.qd*)_Right);
+        CopyFunctionQd((std.qd*)target, (std.qd*)_Right);
     }
 
     internal unsafe static void CopyHiState(std.OpaqueBlock82* target, std.OpaqueBlock82* _Right)
     {
-        qfk((std.qg*)target, (std.qg*)_Right);
+        CopyFunctionQg((std.qg*)target, (std.qg*)_Right);
     }
 
     internal unsafe static std.SizedBlock24112* ReturnAryPointer(std.SizedBlock24112* _Arg)
@@ -139,7 +139,7 @@ internal partial class Module1
     internal unsafe static std.SizedBlock24112* InitializeAryFromArgs(std.SizedBlock24112* target, bool* _This_arg, int* _Arg2, char** _Arg3)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        qiv(target, tag, _This_arg, _Arg2, _Arg3);
+        ConstructRecording2MP4DoneArgs(target, tag, _This_arg, _Arg2, _Arg3);
         return target;
     }
 
@@ -451,7 +451,7 @@ internal partial class Module1
 
     internal unsafe static void AssignLayoutHelperToArm(std.arm* _Obj, ICustomizedLocalRecordingLayoutHelper** _Arg1)
     {
-        qcd(_Obj, _Arg1);
+        InvokeLocalRecordingSource(_Obj, _Arg1);
     }
 
     internal unsafe static std.arm* ReturnArmRef(std.arm* _Arg)
@@ -466,7 +466,7 @@ internal partial class Module1
 
     internal unsafe static void AssignBoolToArl(std.arl* _Obj, bool* _Arg1)
     {
-        qcc(_Obj, _Arg1);
+        InvokeRecordPrivilegeChanged(_Obj, _Arg1);
     }
 
     internal unsafe static std.arl* ReturnArlRef(std.arl* _Arg)
@@ -481,7 +481,7 @@ internal partial class Module1
 
     internal unsafe static void AssignRecordingStatusToArk(std.ark* _Obj, RecordingStatus* _Arg1)
     {
-        qcb(_Obj, _Arg1);
+        InvokeRecordingStatus(_Obj, _Arg1);
     }
 
     internal unsafe static std.ark* ReturnArkRef(std.ark* _Arg)
@@ -496,7 +496,7 @@ internal partial class Module1
 
     internal unsafe static void AssignIntToArj(std.arj* _Obj, int* _Arg1)
     {
-        qca(_Obj, _Arg1);
+        InvokeRecording2MP4Processing(_Obj, _Arg1);
     }
 
     internal unsafe static std.arj* ReturnArjRef(std.arj* _Arg)
@@ -511,7 +511,7 @@ internal partial class Module1
 
     internal unsafe static void AssignAriFromChars(std.ari* _Obj, bool* _Arg1, int* _Arg2, char** _Arg3)
     {
-        qbz(_Obj, _Arg1, _Arg2, _Arg3);
+        InvokeRecording2MP4Done(_Obj, _Arg1, _Arg2, _Arg3);
     }
 
     internal unsafe static std.ari* ReturnAriRef(std.ari* _Arg)
@@ -586,7 +586,7 @@ internal partial class Module1
 
     internal unsafe static void DisposeHc(std.SizedBlock64005* target)
     {
-        qmp((std.ql*)target);
+        DestroyFunctionQl((std.ql*)target);
     }
 
     internal unsafe static string ConvertWcharToString(char* wch)
@@ -618,13 +618,13 @@ internal partial class Module1
 
     internal unsafe static void ReleaseQl(std.ql* target)
     {
-        qmp(target);
+        DestroyFunctionQl(target);
     }
 
     internal unsafe static std.atf* ConstructAtfFromFunctor(std.atf* target, DelegateThunks.RemoteControlFunctor* _Func, DALVOBEX.MeetingRemoteControllerEventHanlder** handler, std.NodeBaseRef* first, std.xm* rest)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        qns((std.NativeBlock24Unit02*)target, tag, _Func, handler, first, rest);
+        ConstructRemoteControlStatusBinder((std.NativeBlock24Unit02*)target, tag, _Func, handler, first, rest);
         return target;
     }
 
@@ -636,20 +636,20 @@ internal partial class Module1
     internal unsafe static std.OpaqueBlock24A* ConstructAtjFromStatus(std.OpaqueBlock24A* target, RemoteControlStatus* status, uint* _Arg2, uint* _Arg3)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        qoa(target, tag, status, _Arg2, _Arg3);
+        ConstructRemoteControlStatusArgs(target, tag, status, _Arg2, _Arg3);
         return target;
     }
 
     internal unsafe static std.atf* ConstructAtfFromFunctorPair(std.atf* target, DelegateThunks.RemoteControlFunctor* _Func, DALVOBEX.MeetingRemoteControllerEventHanlder** handler, std.NodeBaseRef* first, std.xm* rest)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        qns((std.NativeBlock24Unit02*)target, tag, _Func, handler, first, rest);
+        ConstructRemoteControlStatusBinder((std.NativeBlock24Unit02*)target, tag, _Func, handler, first, rest);
         return target;
     }
 
     internal unsafe static void CopyHcState(std.SizedBlock64005* target, std.SizedBlock64005* _Right)
     {
-        qnd((std.ql*)target, (std.ql*)_Right);
+        CopyFunctionQl((std.ql*)target, (std.ql*)_Right);
     }
 
     internal unsafe static std.OpaqueBlock24A* ReturnAtjPointer(std.OpaqueBlock24A* _Arg)
@@ -680,7 +680,7 @@ internal partial class Module1
     internal unsafe static std.OpaqueBlock24A* InitializeAtjFromStatus(std.OpaqueBlock24A* target, RemoteControlStatus* _This_arg, uint* _Arg2, uint* _Arg3)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        qoa(target, tag, _This_arg, _Arg2, _Arg3);
+        ConstructRemoteControlStatusArgs(target, tag, _This_arg, _Arg2, _Arg3);
         return target;
     }
 
@@ -730,7 +730,7 @@ internal partial class Module1
 
     internal unsafe static void AssignAtfFromStatus(std.atf* _Obj, RemoteControlStatus* _Arg1, uint* _Arg2, uint* _Arg3)
     {
-        qml(_Obj, _Arg1, _Arg2, _Arg3);
+        InvokeRemoteControlStatus(_Obj, _Arg1, _Arg2, _Arg3);
     }
 
     internal unsafe static std.atf* ReturnAtfRef(std.atf* _Arg)
@@ -765,12 +765,12 @@ internal partial class Module1
 
     internal unsafe static void DisposeKq(std.SizedBlock64002* target)
     {
-        qpr((std.ng*)target);
+        DestroyFunctionNg((std.ng*)target);
     }
 
     internal unsafe static void DisposeKr(std.SizedBlock64011* target)
     {
-        qpn((std.nf*)target);
+        DestroyFunctionNf((std.nf*)target);
     }
 
     internal unsafe static string ConvertWideStringPointer(char* wch)
@@ -824,18 +824,18 @@ internal partial class Module1
 
     internal unsafe static void ReleaseNf(std.nf* target)
     {
-        qpn(target);
+        DestroyFunctionNf(target);
     }
 
     internal unsafe static void ReleaseNg(std.ng* target)
     {
-        qpr(target);
+        DestroyFunctionNg(target);
     }
 
     internal unsafe static std.aty* ConstructAtyFromAudArgs(std.aty* target, DelegateThunks.MeetingEventCallbackFunctor* _Func, DALVOBEX.MeetingEventHandler** handler, std.NodeBaseRef* first, std.xm* rest)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        qrs((std.auc*)target, tag, _Func, handler, first, rest);
+        ConstructMeetingStatusChangedBinder((std.auc*)target, tag, _Func, handler, first, rest);
         return target;
     }
 
@@ -846,7 +846,7 @@ internal partial class Module1
 
     internal unsafe static std.atz* ConstructAtzFromAub(std.atz* target, DelegateThunks.MeetingEventFunctor* _Func, DALVOBEX.MeetingEventHandler** handler, std.NodeBaseRef* first)
     {
-        qql(target, _Func, handler, first);
+        ConstructStatisticsWarningBinder(target, _Func, handler, first);
         return target;
     }
 
@@ -864,18 +864,18 @@ internal partial class Module1
     internal unsafe static std.aty* ConstructAtyFromAudArgsAlt(std.aty* target, DelegateThunks.MeetingEventCallbackFunctor* _Func, DALVOBEX.MeetingEventHandler** handler, std.NodeBaseRef* first, std.xm* rest)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        qrs((std.auc*)target, tag, _Func, handler, first, rest);
+        ConstructMeetingStatusChangedBinder((std.auc*)target, tag, _Func, handler, first, rest);
         return target;
     }
 
     internal unsafe static void CopyKrState(std.SizedBlock64011* target, std.SizedBlock64011* _Right)
     {
-        qqq((std.nf*)target, (std.nf*)_Right);
+        CopyFunctionNf((std.nf*)target, (std.nf*)_Right);
     }
 
     internal unsafe static void CopyKqState(std.SizedBlock64002* target, std.SizedBlock64002* _Right)
     {
-        qqr((std.ng*)target, (std.ng*)_Right);
+        CopyFunctionNg((std.ng*)target, (std.ng*)_Right);
     }
 
     internal unsafe static std.OpaqueBlock16A* ReturnAufPointer(std.OpaqueBlock16A* _Arg)
@@ -1050,7 +1050,7 @@ internal partial class Module1
 
     internal unsafe static void AssignStatisticsWarningToAtz(std.atz* _Obj, StatisticsWarningType* _Arg1)
     {
-        qph(_Obj, _Arg1);
+        InvokeStatisticsWarning(_Obj, _Arg1);
     }
 
     internal unsafe static std.atz* ReturnAtzRef(std.atz* _Arg)
@@ -1065,7 +1065,7 @@ internal partial class Module1
 
     internal unsafe static void AssignMeetingStatusToAty(std.aty* _Obj, MeetingStatus* _Arg1, int* _Arg2)
     {
-        qpg(_Obj, _Arg1, _Arg2);
+        InvokeMeetingStatusChanged(_Obj, _Arg1, _Arg2);
     }
 
     internal unsafe static std.aty* ReturnAtyRef(std.aty* _Arg)

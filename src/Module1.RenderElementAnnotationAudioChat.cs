@@ -110,7 +110,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAguInit(std.OpaqueRecord23* _Obj, uint* _Arg1, ulong* arg2, long* arg3)
     {
-        ogb(_Obj, _Arg1, arg2, arg3);
+        InvokeVideoContainerWindowMsg(_Obj, _Arg1, arg2, arg3);
     }
 
     internal static unsafe void ReleaseCuGuard(std.cu.__l2._Guard_type* guard)
@@ -129,7 +129,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAgtAssign(std.OpaqueRecord19* _Obj, ZOOMSDK.IVideoRenderElement** _Arg1)
     {
-        oga(_Obj, _Arg1);
+        InvokeVideoRenderElementDestroyed(_Obj, _Arg1);
     }
 
     internal static unsafe void ReleaseCwGuard(std.cw.__l2._Guard_type* guard)
@@ -148,7 +148,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAgsRect(std.OpaqueRecord22* _Obj, tagRECT* _Arg1)
     {
-        ofz(_Obj, _Arg1);
+        InvokeLayoutNotification(_Obj, _Arg1);
     }
 
     internal static unsafe void ReleaseDcGuard(std.dc.__l2._Guard_type* guard)
@@ -167,7 +167,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAgrRender(std.OpaqueRecord20* _Obj, ZOOMSDK.IVideoRenderElement** _Arg1, ZOOMSDK.VideoRenderDataType* dataType)
     {
-        ofy(_Obj, _Arg1, dataType);
+        InvokeRenderDataTypeChanged(_Obj, _Arg1, dataType);
     }
 
     internal static unsafe void ReleaseDaGuard(std.da.__l2._Guard_type* guard)
@@ -186,7 +186,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAgqRender(std.OpaqueRecord21* _Obj, ZOOMSDK.IVideoRenderElement** _Arg1, uint* value)
     {
-        ofx(_Obj, _Arg1, value);
+        InvokeRenderUserChanged(_Obj, _Arg1, value);
     }
 
     internal static unsafe void ReleaseCyGuard(std.cy.__l2._Guard_type* guard)
@@ -258,14 +258,14 @@ internal partial class Module1
     {
         // Assignment is done through OpaqueRecord78, so OpaqueRecord19 must share its layout. The
         // target is returned to allow chaining.
-        oif((std.OpaqueRecord78*)target, (std.OpaqueRecord78*)other);
+        AssignBinderRecord78((std.OpaqueRecord78*)target, (std.OpaqueRecord78*)other);
         return target;
     }
 
     internal static unsafe std.OpaqueRecord22* CopyAssignAgs2(std.OpaqueRecord22* target, std.OpaqueRecord22* other)
     {
         // Assignment is done through OpaqueRecord81, so OpaqueRecord22 must share its layout.
-        oic((std.OpaqueRecord81*)target, (std.OpaqueRecord81*)other);
+        AssignBinderRecord81((std.OpaqueRecord81*)target, (std.OpaqueRecord81*)other);
         return target;
     }
 
@@ -292,15 +292,15 @@ internal partial class Module1
 
     internal static unsafe void DestroyGz(std.OpaqueBlock17* value)
     {
-        // The block is destroyed as a qo. It goes through the same ori routine as DestroyQo, so
+        // The block is destroyed as a qo. It goes through the same DestroyFunctionQo routine as DestroyQo, so
         // both views must describe one layout.
-        ori((std.qo*)value);
+        DestroyFunctionQo((std.qo*)value);
     }
 
     internal static unsafe void DestroyHa(std.OpaqueBlock20* value)
     {
-        // The block is destroyed as a qn through ore, the same routine DestroyQn uses.
-        ore((std.qn*)value);
+        // The block is destroyed as a qn through DestroyFunctionQn, the same routine DestroyQn uses.
+        DestroyFunctionQn((std.qn*)value);
     }
 
     /// <summary>
@@ -326,14 +326,14 @@ internal partial class Module1
             // The wrapper is built in 88 bytes of native memory. The release calls further down
             // must pass the same size to the sized delete.
             ZOOMSDK.ICustomizedAnnotationObjWrap* memory = (ZOOMSDK.ICustomizedAnnotationObjWrap*)AllocateRaw(88ul);
-            // This stays false until in-place construction returns. If oqj throws, the finally
+            // This stays false until in-place construction returns. If ConstructAnnotationObjWrap throws, the finally
             // block frees the raw block so it does not leak, and the exception carries on.
             bool constructed = false;
             try
             {
                 if (memory != null)
                 {
-                    wrap = oqj(memory);
+                    wrap = ConstructAnnotationObjWrap(memory);
                 }
                 constructed = true;
             }
@@ -346,7 +346,7 @@ internal partial class Module1
             }
             // The native annotation object is attached to the wrapper before the managed event is
             // raised, so the handler sees a populated wrapper.
-            rzs(wrap, obj_);
+            AttachAnnotationObj(wrap, obj_);
             // The managed object wraps a native pointer that is destroyed as soon as this call
             // returns. Handlers should not keep it past the callback.
             DALVOBEX.CCustomizedAnnotationControllerDotNetWrap.Instance.ProcCustomizedAnnotationObjDestroyed(new DALVOBEX.ICustomizedAnnotationObjDotNetImpl(wrap));
@@ -354,7 +354,7 @@ internal partial class Module1
             {
                 // Destruction runs before the memory is freed. The size given must match the 88
                 // bytes allocated above.
-                rzr(wrap);
+                DestroyAnnotationObjWrap(wrap);
                 delete(wrap, 88ul);
             }
         }
@@ -370,14 +370,14 @@ internal partial class Module1
             // Same pattern as the annotation-destroyed event, with a 216-byte wrapper. Every size
             // in this method has to stay in step.
             ZOOMSDK.ICustomizedShareRenderWrap* memory = (ZOOMSDK.ICustomizedShareRenderWrap*)AllocateRaw(216ul);
-            // Set only after nxg returns, so a throwing constructor leaves the raw 216-byte block
+            // Set only after ConstructShareRenderWrap returns, so a throwing constructor leaves the raw 216-byte block
             // to be freed in the finally block.
             bool constructed = false;
             try
             {
                 if (memory != null)
                 {
-                    wrap = nxg(memory);
+                    wrap = ConstructShareRenderWrap(memory);
                 }
                 constructed = true;
             }
@@ -388,7 +388,7 @@ internal partial class Module1
                     delete(memory, 216ul);
                 }
             }
-            sav(wrap, share_render_);
+            AttachShareRender(wrap, share_render_);
             // The native status is cast to the managed enum by its numeric value. The two enums
             // must keep identical values for each member.
             DALVOBEX.CCustomizedAnnotationControllerDotNetWrap.Instance.ProcSharingShareAnnotationStatusChanged(new DALVOBEX.ICustomizedShareRenderDotNetImpl(wrap), (DALVOBEX.CustomizedShareAnnotationStatus)status_);
@@ -396,7 +396,7 @@ internal partial class Module1
             {
                 // The wrapper is destroyed and freed only after the managed handler returns. Its
                 // lifetime covers exactly one notification.
-                sau(wrap);
+                DestroyShareRenderWrap(wrap);
                 delete(wrap, 216ul);
             }
         }
@@ -419,24 +419,24 @@ internal partial class Module1
 
     internal static unsafe void DestroyQn(std.qn* value)
     {
-        ore(value);
+        DestroyFunctionQn(value);
     }
 
     internal static unsafe void DestroyQo(std.qo* value)
     {
-        ori(value);
+        DestroyFunctionQo(value);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool MatchesAbu(void* self, std.OpaqueBlock88* _Other)
     {
         // Only the other block is examined. The self pointer plays no part in the result.
-        return osi(_Other);
+        return IsEmptyFunctionAbu(_Other);
     }
 
     internal static unsafe std.OpaqueRecord11* ConstructAiqHandler(std.OpaqueRecord11* target, DelegateThunks.AnnotationEventHandlerFunc* _Func, DALVOBEX.CustomizedAnnotationControllerEventHandler** handler, std.NodeBaseRef* args)
     {
-        osa(target, _Func, handler, args);
+        ConstructAnnotationObjDestroyedBinder(target, _Func, handler, args);
         return target;
     }
 
@@ -454,11 +454,11 @@ internal partial class Module1
     internal static unsafe std.OpaqueRecord12* ConstructAirHandler(std.OpaqueRecord12* target, DelegateThunks.AnnotationHandlerFunc* _Func, DALVOBEX.CustomizedAnnotationControllerEventHandler** handler, std.NodeBaseRef* firstArgs, std.xm* restArgs)
     {
         // The default tag value only selects the one-then-variadic-arguments construction path in
-        // otk. It carries no data.
+        // ConstructShareAnnotationStatusBinder. It carries no data.
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
         // The target is reinterpreted as OpaqueRecord71, so both record types must share the same
         // layout.
-        otk((std.OpaqueRecord71*)target, tag, _Func, handler, firstArgs, restArgs);
+        ConstructShareAnnotationStatusBinder((std.OpaqueRecord71*)target, tag, _Func, handler, firstArgs, restArgs);
         return target;
     }
 
@@ -472,20 +472,20 @@ internal partial class Module1
         // Identical to ConstructAirHandler, with the same tag and the same layout requirement on
         // the target.
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        otk((std.OpaqueRecord71*)target, tag, _Func, handler, firstArgs, restArgs);
+        ConstructShareAnnotationStatusBinder((std.OpaqueRecord71*)target, tag, _Func, handler, firstArgs, restArgs);
         return target;
     }
 
     internal static unsafe void AssignHa(std.OpaqueBlock20* target, std.OpaqueBlock20* _Right)
     {
         // Assignment reinterprets both blocks as qn, so source and target must have that layout.
-        osj((std.qn*)target, (std.qn*)_Right);
+        CopyFunctionQn((std.qn*)target, (std.qn*)_Right);
     }
 
     internal static unsafe void AssignGz(std.OpaqueBlock17* target, std.OpaqueBlock17* _Right)
     {
         // Assignment reinterprets both blocks as qo, so source and target must have that layout.
-        osk((std.qo*)target, (std.qo*)_Right);
+        CopyFunctionQo((std.qo*)target, (std.qo*)_Right);
     }
 
     internal static unsafe std.SizedBlock8057* IdentityAix(std.SizedBlock8057* _Arg)
@@ -664,7 +664,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAirShare(std.OpaqueRecord12* _Obj, ZOOMSDK.ICustomizedShareRender** _Arg1, ZOOMSDK.CustomizedShareAnnotationStatus* status)
     {
-        oqw(_Obj, _Arg1, status);
+        InvokeShareAnnotationStatus(_Obj, _Arg1, status);
     }
 
     internal static unsafe std.OpaqueRecord12* IdentityAirArg(std.OpaqueRecord12* _Arg)
@@ -679,7 +679,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAiqObj(std.OpaqueRecord11* _Obj, ZOOMSDK.ICustomizedAnnotationObj** _Arg1)
     {
-        oqv(_Obj, _Arg1);
+        InvokeAnnotationObjDestroyed(_Obj, _Arg1);
     }
 
     internal static unsafe std.OpaqueRecord11* IdentityAiqArg(std.OpaqueRecord11* _Arg)
@@ -779,14 +779,14 @@ internal partial class Module1
 
     internal static unsafe void DestroyIg(std.OpaqueBlock32* value)
     {
-        // The block is destroyed as a pm through owi, matching DestroyPm.
-        owi((std.pm*)value);
+        // The block is destroyed as a pm through DestroyFunctionPm, matching DestroyPm.
+        DestroyFunctionPm((std.pm*)value);
     }
 
     internal static unsafe void DestroyIt(std.OpaqueBlock28* value)
     {
-        // The block is destroyed as a pd through owe, matching DestroyPd.
-        owe((std.pd*)value);
+        // The block is destroyed as a pd through DestroyFunctionPd, matching DestroyPd.
+        DestroyFunctionPd((std.pd*)value);
     }
 
     /// <summary>
@@ -803,11 +803,11 @@ internal partial class Module1
 
     internal static unsafe void RaiseUserActiveAudioChange(DALVOBEX.MeetingAudioControllerEventHanlder* handler, ZOOMSDK.IdentityHandle* plstActiveAudio)
     {
-        // The native list is converted by ovs only when a managed controller exists, so no
+        // The native list is converted by ConvertUserIdList only when a managed controller exists, so no
         // conversion work is done without a listener.
         if (DALVOBEX.CMeetingAudioControllerDotNetWrap.Instance != null)
         {
-            DALVOBEX.CMeetingAudioControllerDotNetWrap.Instance.procUserActiveAudioChange(ovs(plstActiveAudio));
+            DALVOBEX.CMeetingAudioControllerDotNetWrap.Instance.procUserActiveAudioChange(ConvertUserIdList(plstActiveAudio));
         }
     }
 
@@ -833,17 +833,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyPd(std.pd* value)
     {
-        owe(value);
+        DestroyFunctionPd(value);
     }
 
     internal static unsafe void DestroyPm(std.pm* value)
     {
-        owi(value);
+        DestroyFunctionPm(value);
     }
 
     internal static unsafe std.OpaqueRecord25* ConstructAkiHandler(std.OpaqueRecord25* target, DelegateThunks.AudioEventHandlerFunc* _Func, DALVOBEX.MeetingAudioControllerEventHanlder** handler, std.NodeBaseRef* args)
     {
-        oxa(target, _Func, handler, args);
+        ConstructUserActiveAudioChangeBinder(target, _Func, handler, args);
         return target;
     }
 
@@ -861,9 +861,9 @@ internal partial class Module1
     internal static unsafe std.OpaqueRecord24* ConstructAkjHandler(std.OpaqueRecord24* target, DelegateThunks.AudioHandlerFunc* _Func, DALVOBEX.MeetingAudioControllerEventHanlder** handler, std.NodeBaseRef* firstArgs, std.xm* restArgs)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        // The tag selects the one-then-variadic-arguments path in oyj, and the target is
+        // The tag selects the one-then-variadic-arguments path in ConstructUserAudioStatusChangeBinder, and the target is
         // reinterpreted as OpaqueRecord83.
-        oyj((std.OpaqueRecord83*)target, tag, _Func, handler, firstArgs, restArgs);
+        ConstructUserAudioStatusChangeBinder((std.OpaqueRecord83*)target, tag, _Func, handler, firstArgs, restArgs);
         return target;
     }
 
@@ -880,20 +880,20 @@ internal partial class Module1
     internal static unsafe std.OpaqueRecord24* ConstructAkjHandlerAlt(std.OpaqueRecord24* target, DelegateThunks.AudioHandlerFunc* _Func, DALVOBEX.MeetingAudioControllerEventHanlder** handler, std.NodeBaseRef* firstArgs, std.xm* restArgs)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        oyj((std.OpaqueRecord83*)target, tag, _Func, handler, firstArgs, restArgs);
+        ConstructUserAudioStatusChangeBinder((std.OpaqueRecord83*)target, tag, _Func, handler, firstArgs, restArgs);
         return target;
     }
 
     internal static unsafe void AssignIt(std.OpaqueBlock28* target, std.OpaqueBlock28* _Right)
     {
         // Both blocks are reinterpreted as pd for assignment.
-        oxi((std.pd*)target, (std.pd*)_Right);
+        CopyFunctionPd((std.pd*)target, (std.pd*)_Right);
     }
 
     internal static unsafe void AssignIg(std.OpaqueBlock32* target, std.OpaqueBlock32* _Right)
     {
         // Both blocks are reinterpreted as pm for assignment.
-        oxj((std.pm*)target, (std.pm*)_Right);
+        CopyFunctionPm((std.pm*)target, (std.pm*)_Right);
     }
 
     internal static unsafe std.SizedBlock8067* IdentityAkp(std.SizedBlock8067* _Arg)
@@ -1071,7 +1071,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAkjIr(std.OpaqueRecord24* _Obj, ZOOMSDK.ItemHandle** _Arg1, char** text)
     {
-        ovy(_Obj, _Arg1, text);
+        InvokeUserAudioStatusChange(_Obj, _Arg1, text);
     }
 
     internal static unsafe std.OpaqueRecord24* IdentityAkjArg(std.OpaqueRecord24* _Arg)
@@ -1086,7 +1086,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardAkiIds(std.OpaqueRecord25* _Obj, ZOOMSDK.IdentityHandle** _Arg1)
     {
-        ovx(_Obj, _Arg1);
+        InvokeUserActiveAudioChange(_Obj, _Arg1);
     }
 
     internal static unsafe std.OpaqueRecord25* IdentityAkiArg(std.OpaqueRecord25* _Arg)
@@ -1143,14 +1143,14 @@ internal partial class Module1
 
     internal static unsafe void DestroyJh(std.OpaqueBlock16* value)
     {
-        // The block is destroyed as an op through pbg, matching DestroyOp.
-        pbg((std.op*)value);
+        // The block is destroyed as an op through DestroyFunctionOp, matching DestroyOp.
+        DestroyFunctionOp((std.op*)value);
     }
 
     internal static unsafe void DestroyJi(std.OpaqueBlock75* value)
     {
-        // The block is destroyed as an oo through pbc, matching DestroyOo.
-        pbc((std.oo*)value);
+        // The block is destroyed as an oo through DestroyFunctionOo, matching DestroyOo.
+        DestroyFunctionOo((std.oo*)value);
     }
 
     /// <summary>
@@ -1205,11 +1205,11 @@ internal partial class Module1
 
     internal static unsafe void DestroyOo(std.oo* value)
     {
-        pbc(value);
+        DestroyFunctionOo(value);
     }
 
     internal static unsafe void DestroyOp(std.op* value)
     {
-        pbg(value);
+        DestroyFunctionOp(value);
     }
 }

@@ -49,12 +49,12 @@ internal partial class Module1
 
     internal static unsafe void DestroyLgObject(std.OpaqueBlock21* self)
     {
-        nyy((std.mt*)self);
+        DestroyFunctionMt((std.mt*)self);
     }
 
     internal static unsafe void DestroyLhObject(std.OpaqueBlock19* self)
     {
-        nyu((std.ms*)self);
+        DestroyFunctionMs((std.ms*)self);
     }
 
     internal static unsafe string ReadWideString(char* wch)
@@ -74,7 +74,7 @@ internal partial class Module1
                 bool constructed = false;
                 try {
                     if (buffer != null) {
-                        wrapper = nxg(buffer);
+                        wrapper = ConstructShareRenderWrap(buffer);
                     } else {
                         wrapper = null;
                     }
@@ -85,11 +85,11 @@ internal partial class Module1
                     }
                 }
 
-                sav(wrapper, pRender);
+                AttachShareRender(wrapper, pRender);
 
                 DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance.ProcShareRenderDestroyed(new DALVOBEX.ICustomizedShareRenderDotNetImpl(wrapper));
                 if (wrapper != null) {
-                    sau(wrapper);
+                    DestroyShareRenderWrap(wrapper);
                     delete((void*)wrapper, 216ul);
                 }
             } else {
@@ -160,42 +160,42 @@ internal partial class Module1
 
     internal static unsafe void DestroyMsObject(std.ms* self)
     {
-        nyu(self);
+        DestroyFunctionMs(self);
     }
 
     internal static unsafe void DestroyMtObject(std.mt* self)
     {
-        nyy(self);
+        DestroyFunctionMt(self);
     }
 
     internal static unsafe void DestroyAfbObject(std.afb* self)
     {
-        obg((std.afh*)self, (std.afi*)self);
+        FreeListAfh((std.afh*)self, (std.afi*)self);
     }
 
     internal static unsafe void DestroyAfcObject(std.afc* self)
     {
-        nzf(self);
+        DestroyFunctionAfc(self);
     }
 
     internal static unsafe void DestroyAfdObject(std.afd* self)
     {
-        nzj(self);
+        DestroyFunctionAfd(self);
     }
 
     internal static unsafe void DestroyAfeObject(std.afe* self)
     {
-        nzn(self);
+        DestroyFunctionAfe(self);
     }
 
     internal static unsafe void DestroyAffObject(std.aff* self)
     {
-        nzr(self);
+        DestroyFunctionAff(self);
     }
 
     internal static unsafe void DestroyAfgObject(std.afg* self)
     {
-        nzv(self);
+        DestroyFunctionAfg(self);
     }
 
     internal static unsafe std.afh* CastAfbToAfh(std.afb* self)
@@ -215,60 +215,60 @@ internal partial class Module1
 
     internal static unsafe void AssignAfbFromAfi(std.afb* self)
     {
-        *(long*)self = (long)obo((std.afi*)self);
+        *(long*)self = (long)AllocateListHead((std.afi*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsAeoEquivalent(void* unused, std.OpaqueBlock69* _Other)
     {
-        return oce(_Other);
+        return IsEmptyFunctionAeo(_Other);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsAepEquivalent(void* unused, std.OpaqueBlock68* _Other)
     {
-        return ocd(_Other);
+        return IsEmptyFunctionAep(_Other);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsAeqEquivalent(void* unused, std.SizedBlock64020* _Other)
     {
-        return occ(_Other);
+        return IsEmptyFunctionAeq(_Other);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsAerEquivalent(void* unused, std.OpaqueBlock67* _Other)
     {
-        return ocb(_Other);
+        return IsEmptyFunctionAer(_Other);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsAcxEquivalent(void* unused, std.SizedBlock64031* _Other)
     {
-        return oca(_Other);
+        return IsEmptyFunctionAcx(_Other);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsAesEquivalent(void* unused, std.SizedBlock64015* _Other)
     {
-        return obz(_Other);
+        return IsEmptyFunctionAes(_Other);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsGmEquivalent(void* unused, std.SizedBlock64033* _Other)
     {
-        return obx(_Other);
+        return IsEmptyFunctionGm(_Other);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsGsEquivalent(void* unused, std.SizedBlock64021* _Other)
     {
-        return obw(_Other);
+        return IsEmptyFunctionGs(_Other);
     }
 
     internal static unsafe std.aet* InitAetFromAey(std.aet* self, DelegateThunks.CustomizedUIMgrProxy* _Func, DALVOBEX.CustomizedUIMgrEventHandler** handler, std.NodeBaseRef* node)
     {
-        obp(self, _Func, handler, node);
+        ConstructVideoContainerDestroyedBinder(self, _Func, handler, node);
         return self;
     }
 
@@ -285,7 +285,7 @@ internal partial class Module1
 
     internal static unsafe std.aeu* InitAeuFromAew(std.aeu* self, DelegateThunks.CustomizedShareRenderProxy* _Func, DALVOBEX.CustomizedUIMgrEventHandler** handler, std.NodeBaseRef* node)
     {
-        obs(self, _Func, handler, node);
+        ConstructShareRenderDestroyedBinder(self, _Func, handler, node);
         return self;
     }
 
@@ -336,25 +336,25 @@ internal partial class Module1
 
     internal static unsafe void CopyAssignLh(std.OpaqueBlock19* self, std.OpaqueBlock19* _Right)
     {
-        ocf((std.ms*)self, (std.ms*)_Right);
+        CopyFunctionMs((std.ms*)self, (std.ms*)_Right);
     }
 
     internal static unsafe void CopyAssignLg(std.OpaqueBlock21* self, std.OpaqueBlock21* _Right)
     {
-        ocg((std.mt*)self, (std.mt*)_Right);
+        CopyFunctionMt((std.mt*)self, (std.mt*)_Right);
     }
 
     internal static unsafe std.afu* AllocateAfuArray(std.afi* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325ul) {
-            nll();
+            ThrowBadArrayLength();
         }
         ulong size = _Count * 48ul;
         void* block;
         if (size == 0ul) {
             block = null;
         } else if (size >= 4096ul) {
-            block = (void*)nnr(size);
+            block = (void*)AllocateAligned(size);
         } else {
             block = @new(size);
         }
@@ -458,7 +458,7 @@ internal partial class Module1
     internal static ulong ComputeAfuByteSize(ulong _Count)
     {
         if (_Count > 384307168202282325ul) {
-            nll();
+            ThrowBadArrayLength();
         }
         return _Count * 48ul;
     }
@@ -600,7 +600,7 @@ internal partial class Module1
 
     internal static unsafe void AssignAeuShareRender(std.aeu* _Obj, ZOOMSDK.ICustomizedShareRender** _Arg1)
     {
-        nxr(_Obj, _Arg1);
+        InvokeShareRenderDestroyed(_Obj, _Arg1);
     }
 
     internal static unsafe std.aeu* PassThroughAeuArg(std.aeu* _Arg)
@@ -615,7 +615,7 @@ internal partial class Module1
 
     internal static unsafe void AssignAetVideoContainer(std.aet* _Obj, ZOOMSDK.ICustomizedVideoContainer** _Arg1)
     {
-        nxq(_Obj, _Arg1);
+        InvokeVideoContainerDestroyed(_Obj, _Arg1);
     }
 
     internal static unsafe std.aet* PassThroughAetArg(std.aet* _Arg)
@@ -733,34 +733,34 @@ internal partial class Module1
 
     internal static unsafe std.ags* CopyAssignAgs(std.ags* self, std.ags* other)
     {
-        zai((std.agx*)self, (std.agx*)other);
+        AssignBinderAgx((std.agx*)self, (std.agx*)other);
         return self;
     }
 
     internal static unsafe std.agt* CopyAssignAgt(std.agt* self, std.agt* other)
     {
-        zal((std.agy*)self, (std.agy*)other);
+        AssignBinderAgy((std.agy*)self, (std.agy*)other);
         return self;
     }
 
     internal static unsafe std.agr* InitAgrFromAhh(std.agr* self, DelegateThunks.VideoContainerEventProxyH* _Func, DALVOBEX.CustomizedVideoContainerEventHandler* handler, std.NodeBaseRef* node, std.xm* second)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        okv((std.agw*)self, tag, _Func, handler, node, second);
+        ConstructRenderDataTypeChangedBinder((std.agw*)self, tag, _Func, handler, node, second);
         return self;
     }
 
     internal static unsafe std.agu* InitAguFromAhe(std.agu* self, DelegateThunks.VideoContainerEventProxyE* _Func, DALVOBEX.CustomizedVideoContainerEventHandler* handler, std.NodeBaseRef* node, std.xm* second, std.xn* third)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        oks((std.agz*)self, tag, _Func, handler, node, second, third);
+        ConstructVideoContainerWindowMsgBinder((std.agz*)self, tag, _Func, handler, node, second, third);
         return self;
     }
 
     internal static unsafe std.agq* InitAgqFromAhi(std.agq* self, DelegateThunks.VideoContainerEventProxyI* _Func, DALVOBEX.CustomizedVideoContainerEventHandler* handler, std.NodeBaseRef* node, std.xm* second)
     {
         std._One_then_variadic_args_t tag = default(std._One_then_variadic_args_t);
-        okw((std.agv*)self, tag, _Func, handler, node, second);
+        ConstructRenderUserChangedBinder((std.agv*)self, tag, _Func, handler, node, second);
         return self;
     }
 
@@ -776,22 +776,22 @@ internal partial class Module1
 
     internal static unsafe void CopyAssignAer(std.OpaqueBlock67* self, std.OpaqueBlock67* _Right)
     {
-        oin((std.afd*)self, (std.afd*)_Right);
+        CopyFunctionAfd((std.afd*)self, (std.afd*)_Right);
     }
 
     internal static unsafe void CopyAssignAeq(std.SizedBlock64020* self, std.SizedBlock64020* _Right)
     {
-        oio((std.afe*)self, (std.afe*)_Right);
+        CopyFunctionAfe((std.afe*)self, (std.afe*)_Right);
     }
 
     internal static unsafe void CopyAssignAep(std.OpaqueBlock68* self, std.OpaqueBlock68* _Right)
     {
-        oip((std.aff*)self, (std.aff*)_Right);
+        CopyFunctionAff((std.aff*)self, (std.aff*)_Right);
     }
 
     internal static unsafe void CopyAssignAeo(std.OpaqueBlock69* self, std.OpaqueBlock69* _Right)
     {
-        oiq((std.afg*)self, (std.afg*)_Right);
+        CopyFunctionAfg((std.afg*)self, (std.afg*)_Right);
     }
 
     internal static unsafe std.SizedBlock16070* PassThroughAhj(std.SizedBlock16070* _Arg)
@@ -1009,14 +1009,14 @@ internal partial class Module1
     internal static unsafe std.SizedBlock24087* InitAhcFromVideoHandler(std.SizedBlock24087* self, DALVOBEX.CustomizedVideoContainerEventHandler* _This_arg, std.NodeBaseRef* node, std.xm* second, std.xn* third)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        onx(self, tag, _This_arg, node, second, third);
+        ConstructVideoContainerBoundArgs3(self, tag, _This_arg, node, second, third);
         return self;
     }
 
     internal static unsafe std.SizedBlock24086* InitAhaFromVideoHandler(std.SizedBlock24086* self, DALVOBEX.CustomizedVideoContainerEventHandler* _This_arg, std.NodeBaseRef* node, std.xm* second)
     {
         std._Exact_args_t tag = default(std._Exact_args_t);
-        onz(self, tag, _This_arg, node, second);
+        ConstructVideoContainerBoundArgs2(self, tag, _This_arg, node, second);
         return self;
     }
 
@@ -1034,7 +1034,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeAhr(std.ahr* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        onh(self, 0u);
+        DestroyFuncImplAhr(self, 0u);
         if (_Dealloc) {
             delete((void*)self, 40ul);
         }
@@ -1047,7 +1047,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeAhs(std.ahs* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        oni(self, 0u);
+        DestroyFuncImplAhs(self, 0u);
         if (_Dealloc) {
             delete((void*)self, 40ul);
         }
@@ -1060,7 +1060,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeAht(std.aht* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        onj(self, 0u);
+        DestroyFuncImplAht(self, 0u);
         if (_Dealloc) {
             delete((void*)self, 40ul);
         }
@@ -1073,7 +1073,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeAhu(std.ahu* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        onk(self, 0u);
+        DestroyFuncImplAhu(self, 0u);
         if (_Dealloc) {
             delete((void*)self, 40ul);
         }
@@ -1086,7 +1086,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeAhv(std.ahv* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        onl(self, 0u);
+        DestroyFuncImplAhv(self, 0u);
         if (_Dealloc) {
             delete((void*)self, 40ul);
         }

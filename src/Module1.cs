@@ -350,7 +350,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DestroyHolderRd(std.OpaqueBlock89* r)
 	{
-		net((std.rd*)r);
+		DestroyFunctionRd((std.rd*)r);
 	}
 
 	/// <summary>
@@ -358,7 +358,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DestroyHolderRb(std.SizedBlock64033* r)
 	{
-		nep((std.rb*)r);
+		DestroyFunctionRb((std.rb*)r);
 	}
 
 	/// <summary>
@@ -366,7 +366,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DestroyHolderRa(std.OpaqueBlock96* r)
 	{
-		nel((std.ra*)r);
+		DestroyFunctionRa((std.ra*)r);
 	}
 
 	/// <summary>
@@ -456,17 +456,17 @@ internal partial class Module1
 
 	internal static unsafe void DestroyRa(std.ra* r)
 	{
-		nel(r);
+		DestroyFunctionRa(r);
 	}
 
 	internal static unsafe void DestroyRb(std.rb* r)
 	{
-		nep(r);
+		DestroyFunctionRb(r);
 	}
 
 	internal static unsafe void DestroyRd(std.rd* r)
 	{
-		net(r);
+		DestroyFunctionRd(r);
 	}
 
 	/// <summary>
@@ -474,7 +474,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.OpaqueRecord08* ConstructAuthTask(std.OpaqueRecord08* r, DelegateThunks.mc* _Func, DALVOBEX.AuthEventHanlder** s, std.NodeBaseRef* t)
 	{
-		nft(r, _Func, s, t);
+		ConstructAuthenticationReturnBinder(r, _Func, s, t);
 		return r;
 	}
 
@@ -499,7 +499,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.OpaqueRecord09* ConstructLoginTask(std.OpaqueRecord09* r, DelegateThunks.ma* _Func, DALVOBEX.AuthEventHanlder** s, std.NodeBaseRef* t, std.xm* x, std.xn* y)
 	{
-		nfx(r, _Func, s, t, x, y);
+		ConstructLoginRetBinder(r, _Func, s, t, x, y);
 		return r;
 	}
 
@@ -525,7 +525,7 @@ internal partial class Module1
 	internal static unsafe std.SizedBlock24121* ConstructLoginResult(std.SizedBlock24121* r, ZOOMSDK.LOGINSTATUS* s, ZOOMSDK.IAccountInfo** t, ZOOMSDK.LoginFailReason* x)
 	{
 		std._Exact_args_t y = default(std._Exact_args_t);
-		nix(r, y, s, t, x);
+		ConstructLoginRetArgs(r, y, s, t, x);
 		return r;
 	}
 
@@ -552,17 +552,17 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AssignRa(std.OpaqueBlock96* r, std.OpaqueBlock96* _Right)
 	{
-		ngl((std.ra*)r, (std.ra*)_Right);
+		CopyFunctionRa((std.ra*)r, (std.ra*)_Right);
 	}
 
 	internal static unsafe void AssignRb(std.SizedBlock64033* r, std.SizedBlock64033* _Right)
 	{
-		ngm((std.rb*)r, (std.rb*)_Right);
+		CopyFunctionRb((std.rb*)r, (std.rb*)_Right);
 	}
 
 	internal static unsafe void AssignRd(std.OpaqueBlock89* r, std.OpaqueBlock89* _Right)
 	{
-		ngn((std.rd*)r, (std.rd*)_Right);
+		CopyFunctionRd((std.rd*)r, (std.rd*)_Right);
 	}
 
 	internal static unsafe std.SizedBlock8117* IdentityXl(std.SizedBlock8117* _Arg)
@@ -690,7 +690,7 @@ internal partial class Module1
 	internal static unsafe std.SizedBlock24121* ConstructLoginResultValue(std.SizedBlock24121* r, ZOOMSDK.LOGINSTATUS* _This_arg, ZOOMSDK.IAccountInfo** s, ZOOMSDK.LoginFailReason* t)
 	{
 		std._Exact_args_t x = default(std._Exact_args_t);
-		nix(r, x, _This_arg, s, t);
+		ConstructLoginRetArgs(r, x, _This_arg, s, t);
 		return r;
 	}
 
