@@ -7,7 +7,7 @@ using ZOOMSDK;
 
 namespace DALVOBEX.Tests
 {
-    /// <summary>Jobs A1 to A6: the facade hands out its wraps, bound to the stand-in SDK's objects.</summary>
+    /// <summary>The facade hands out its wraps, bound to the stand-in SDK's objects.</summary>
     public unsafe class FacadeTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using ZOOMSDK;
 
 namespace DALVOBEX.Tests
 {
-    /// <summary>Jobs B1 to B8 and B14: the stand-in raises a native event, the public event receives it.</summary>
+    /// <summary>Meeting events: the stand-in raises a native event, the public event receives it.</summary>
     public unsafe class MeetingEventTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using ZOOMSDK;
 
 namespace DALVOBEX.Tests
 {
-    /// <summary>Jobs B12 and B13: device lists arrive as arrays, in order.</summary>
+    /// <summary>Device lists arrive as arrays, in order.</summary>
     public unsafe class SettingEventTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using ZOOMSDK;
 
 namespace DALVOBEX.Tests
 {
-    /// <summary>Jobs B9 to B11, B15 and B16: customized UI events, per object where the object has its own wrap.</summary>
+    /// <summary>Customized UI events, per object where the object has its own wrap.</summary>
     public unsafe class UIEventTests
     {
         [Fact]
