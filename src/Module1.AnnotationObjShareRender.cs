@@ -246,7 +246,7 @@ internal partial class Module1
         DestroyAnnotationObjWrap(self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self, 88uL);
+            delete(self, 88uL);
         }
         return self;
     }
@@ -570,7 +570,7 @@ internal partial class Module1
         DestroyShareRenderWrap(self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self, 216uL);
+            delete(self, 216uL);
         }
         return self;
     }
@@ -1137,7 +1137,7 @@ internal partial class Module1
         DestroyAfbObject((std.afb*)self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self, 16uL);
+            delete(self, 16uL);
         }
         return self;
     }

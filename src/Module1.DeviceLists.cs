@@ -161,14 +161,14 @@ partial class Module1 {
 
 	internal static unsafe void DestroyNodeBufferA(std.NodeBufferA* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
 		if (_Dealloc) {
-			void* pointer = (void*)self;
+			void* pointer = self;
 			delete(pointer, 32UL);
 		}
 	}
 
 	internal static unsafe void DestroyNodeBufferB(std.NodeBufferB* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
 		if (_Dealloc) {
-			void* pointer = (void*)self;
+			void* pointer = self;
 			delete(pointer, 32UL);
 		}
 	}
@@ -356,7 +356,7 @@ partial class Module1 {
 
 	internal static unsafe void DestroyNodeBufferC(std.NodeBufferC* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
 		if (_Dealloc) {
-			void* pointer = (void*)self;
+			void* pointer = self;
 			delete(pointer, 32UL);
 		}
 	}
@@ -756,7 +756,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void FreeElementsA(std.VectorBaseA* _Al, std.ElementPtrA* _Ptr) {
-		void* pointer = (void*)_Ptr;
+		void* pointer = _Ptr;
 		ulong size = 72UL;
 		delete(pointer, size);
 	}
@@ -768,7 +768,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void FreeElementsB(std.VectorBaseB* _Al, std.ElementPtrB* _Ptr) {
-		void* pointer = (void*)_Ptr;
+		void* pointer = _Ptr;
 		ulong size = 72UL;
 		delete(pointer, size);
 	}
@@ -780,7 +780,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void FreeElementsC(std.VectorBaseC* _Al, std.ElementPtrC* _Ptr) {
-		void* pointer = (void*)_Ptr;
+		void* pointer = _Ptr;
 		ulong size = 96UL;
 		delete(pointer, size);
 	}

@@ -44,7 +44,7 @@ internal partial class Module1
   {
     if (!_Dealloc)
       return;
-    Module1.delete((void*) r, 32UL);
+    Module1.delete(r, 32UL);
   }
 
   internal unsafe static ZOOMSDK.LiveStreamStatus* ReadLiveStreamStatusFromTuple(SizedBlock8122* tuple)
@@ -117,7 +117,7 @@ internal partial class Module1
     Module1.DestroyFunctionOf((of*) r);
   }
 
-  internal unsafe static string PtrToStringOrNull(char* wch) => wch == null ? (string) null : new string(wch);
+  internal unsafe static string PtrToStringOrNull(char* wch) => wch == null ? null : new string(wch);
 
   internal unsafe static void OnLiveStreamStatusChange(MeetingLiveStreamEventHandler* r, ZOOMSDK.LiveStreamStatus status)
   {
@@ -342,28 +342,28 @@ internal partial class Module1
   {
     if (!_Dealloc)
       return;
-    Module1.delete((void*) r, 32UL);
+    Module1.delete(r, 32UL);
   }
 
   internal unsafe static void ReleaseAppBuffer(app* r, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
   {
     if (!_Dealloc)
       return;
-    Module1.delete((void*) r, 32UL);
+    Module1.delete(r, 32UL);
   }
 
   internal unsafe static void ReleaseApqBuffer(apq* r, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
   {
     if (!_Dealloc)
       return;
-    Module1.delete((void*) r, 32UL);
+    Module1.delete(r, 32UL);
   }
 
   internal unsafe static void ReleaseAprBuffer(apr* r, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
   {
     if (!_Dealloc)
       return;
-    Module1.delete((void*) r, 32UL);
+    Module1.delete(r, 32UL);
   }
 
   internal unsafe static char** ReadCharPtrPtrFromTuple(SizedBlock16066* tuple) => (char**) *(long*) tuple;
@@ -450,7 +450,7 @@ internal partial class Module1
 
   internal unsafe static void DestroyHfObject(SizedBlock64003* r) => Module1.DestroyFunctionQi((qi*) r);
 
-  internal unsafe static string PtrToStringOrNullAlt(char* wch) => wch == null ? (string) null : new string(wch);
+  internal unsafe static string PtrToStringOrNullAlt(char* wch) => wch == null ? null : new string(wch);
 
   internal unsafe static void OnPhoneInviteStatus(
     MeetingPhoneHelperEventHanlder* r,
@@ -546,7 +546,7 @@ internal partial class Module1
   {
     if (!_Dealloc)
       return;
-    Module1.delete((void*) r, 32UL);
+    Module1.delete(r, 32UL);
   }
 
   internal unsafe static ZOOMSDK.PhoneFailedReason* ReadPhoneFailedReasonFromTuple(OpaqueBlock16B* tuple) => (ZOOMSDK.PhoneFailedReason*) *(long*) tuple;
@@ -610,12 +610,12 @@ internal partial class Module1
 
   internal unsafe static void DestroyIzObject(SizedBlock64004* r) => Module1.DestroyFunctionOy((oy*) r);
 
-  internal unsafe static string PtrToStringOrNullBp(char* wch) => wch == null ? (string) null : new string(wch);
+  internal unsafe static string PtrToStringOrNullBp(char* wch) => wch == null ? null : new string(wch);
 
   internal static DateTime UnixSecondsToDateTime(long date)
   {
     DateTime dateTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-    return dateTime.AddSeconds((double) date);
+    return dateTime.AddSeconds(date);
   }
 
   internal unsafe static void OnRecordingToMp4Done(
@@ -626,7 +626,7 @@ internal partial class Module1
   {
     if (CMeetingRecordingControllerDotNetWrap.Instance == null)
       return;
-    string str = szPath != null ? new string(szPath) : (string) null;
+    string str = szPath != null ? new string(szPath) : null;
     CMeetingRecordingControllerDotNetWrap.Instance.procRecording2MP4Done(bsuccess, iResult, str);
   }
 

@@ -243,10 +243,10 @@ internal partial class Module1
     internal static unsafe bool IsEmptyFunctionAbu(std.OpaqueBlock88* f) { return IsEmpty(f); }
 
     // The wrapper's native annotation-object and share-render wraps: built in place, then attached.
-    internal static unsafe ICustomizedAnnotationObjWrap* ConstructAnnotationObjWrap(ICustomizedAnnotationObjWrap* self) { NativeMemory.Clear(self, 88); return self; }
+    internal static unsafe ICustomizedAnnotationObjWrap* ConstructAnnotationObjWrap(ICustomizedAnnotationObjWrap* self) { NativeMemory.Clear(self, (nuint)sizeof(ICustomizedAnnotationObjWrap)); return self; }
     internal static unsafe void AttachAnnotationObj(ICustomizedAnnotationObjWrap* self, ICustomizedAnnotationObj* obj) { self->m_pObj = obj; }
     internal static unsafe void DestroyAnnotationObjWrap(ICustomizedAnnotationObjWrap* self) { self->m_pObj = null; }
-    internal static unsafe ICustomizedShareRenderWrap* ConstructShareRenderWrap(ICustomizedShareRenderWrap* self) { NativeMemory.Clear(self, 216); return self; }
+    internal static unsafe ICustomizedShareRenderWrap* ConstructShareRenderWrap(ICustomizedShareRenderWrap* self) { NativeMemory.Clear(self, (nuint)sizeof(ICustomizedShareRenderWrap)); return self; }
     internal static unsafe void AttachShareRender(ICustomizedShareRenderWrap* self, ICustomizedShareRender* render) { self->m_pRender = render; }
     internal static unsafe void DestroyShareRenderWrap(ICustomizedShareRenderWrap* self) { self->m_pRender = null; }
 

@@ -616,7 +616,7 @@ internal partial class Module1 {
         // returned, not its target.
         if (StateObjectHandle != null) {
             System.IntPtr @r = new System.IntPtr(StateObjectHandle);
-            return (System.ValueType)System.Runtime.InteropServices.GCHandle.FromIntPtr(@r);
+            return System.Runtime.InteropServices.GCHandle.FromIntPtr(@r);
         }
         return null;
     }

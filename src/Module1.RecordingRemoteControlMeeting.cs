@@ -317,7 +317,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }
@@ -329,7 +329,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }
@@ -341,7 +341,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }
@@ -353,7 +353,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }
@@ -365,7 +365,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }
@@ -705,7 +705,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }
@@ -991,7 +991,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }
@@ -1003,7 +1003,7 @@ internal partial class Module1
         {
             ulong p1;
             void* p0;
-            p0 = (void*)target;
+            p0 = target;
             p1 = 32uL;
             delete(p0, p1);
         }

@@ -1175,7 +1175,7 @@ internal partial class Module1
         DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         // AddSeconds throws ArgumentOutOfRangeException if the result falls outside the DateTime
         // range. Very large inputs lose precision when converted to double.
-        return epoch.AddSeconds((double)date);
+        return epoch.AddSeconds(date);
     }
 
     internal static unsafe void RaiseChatMsgNotification(DALVOBEX.MeetingChatControllerEventHanlder* handler, ZOOMSDK.IChatMsgInfo* chatMsg, char* content)

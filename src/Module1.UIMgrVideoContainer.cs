@@ -62,12 +62,12 @@ internal partial class Module1
         if (wch != null) {
             return new string(wch);
         }
-        return (string)null;
+        return null;
     }
 
     internal static unsafe void NotifyShareRenderDestroyed(DALVOBEX.CustomizedUIMgrEventHandler* handler, ZOOMSDK.ICustomizedShareRender* pRender)
     {
-        if (DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance != (DALVOBEX.CCustomizedUIMgrDotNetWrap)null) {
+        if (DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance != null) {
             if (pRender != null) {
                 ZOOMSDK.ICustomizedShareRenderWrap* wrapper;
                 ZOOMSDK.ICustomizedShareRenderWrap* buffer = (ZOOMSDK.ICustomizedShareRenderWrap*)@new(216ul);
@@ -81,7 +81,7 @@ internal partial class Module1
                     constructed = true;
                 } finally {
                     if (!constructed) {
-                        delete((void*)buffer, 216ul);
+                        delete(buffer, 216ul);
                     }
                 }
 
@@ -90,17 +90,17 @@ internal partial class Module1
                 DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance.ProcShareRenderDestroyed(new DALVOBEX.ICustomizedShareRenderDotNetImpl(wrapper));
                 if (wrapper != null) {
                     DestroyShareRenderWrap(wrapper);
-                    delete((void*)wrapper, 216ul);
+                    delete(wrapper, 216ul);
                 }
             } else {
-                DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance.ProcShareRenderDestroyed((DALVOBEX.ICustomizedShareRenderDotNetImpl)null);
+                DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance.ProcShareRenderDestroyed(null);
             }
         }
     }
 
     internal static unsafe void NotifyVideoContainerDestroyed(DALVOBEX.CustomizedUIMgrEventHandler* handler, ZOOMSDK.ICustomizedVideoContainer* pContainer)
     {
-        if (DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance != (DALVOBEX.CCustomizedUIMgrDotNetWrap)null) {
+        if (DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance != null) {
             DALVOBEX.CCustomizedUIMgrDotNetWrap.Instance.ProcVideoContainerDestroyed(pContainer != null ? new DALVOBEX.ICustomizedVideoContainerDotNetImpl(pContainer) : null);
         }
     }
@@ -354,7 +354,7 @@ internal partial class Module1
         if (size == 0ul) {
             block = null;
         } else if (size >= 4096ul) {
-            block = (void*)AllocateAligned(size);
+            block = AllocateAligned(size);
         } else {
             block = @new(size);
         }
@@ -437,7 +437,7 @@ internal partial class Module1
 
     internal static unsafe void FreeAfuArray(std.afi* _Al, std.afu* _Ptr)
     {
-        delete((void*)_Ptr, 48ul);
+        delete(_Ptr, 48ul);
     }
 
     internal static unsafe std._Zero_then_variadic_args_t* PassThroughZeroArgsTag(std._Zero_then_variadic_args_t* _Arg)
@@ -519,7 +519,7 @@ internal partial class Module1
 
     internal static unsafe void FreeAfuBlock(std.afi* _Al, std.afu* _Ptr)
     {
-        delete((void*)_Ptr, 48ul);
+        delete(_Ptr, 48ul);
     }
 
     internal static unsafe void ResetAfuPointer(std.afu** _Obj)
@@ -539,14 +539,14 @@ internal partial class Module1
     internal static unsafe void DisposeAfx(std.afx* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         if (_Dealloc) {
-            delete((void*)self, 32ul);
+            delete(self, 32ul);
         }
     }
 
     internal static unsafe void DisposeAfy(std.afy* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         if (_Dealloc) {
-            delete((void*)self, 32ul);
+            delete(self, 32ul);
         }
     }
 
@@ -654,7 +654,7 @@ internal partial class Module1
         if (wch != null) {
             return new string(wch);
         }
-        return (string)null;
+        return null;
     }
 
     [SecuritySafeCritical]
@@ -689,7 +689,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe GCHandleHolder* AllocVideoContainerHandle(GCHandleHolder* holder)
     {
-        IntPtr handlePointer = (IntPtr)GCHandle.Alloc((object)null);
+        IntPtr handlePointer = (IntPtr)GCHandle.Alloc(null);
         *(long*)holder = (long)handlePointer.ToPointer();
         return holder;
     }
@@ -1036,7 +1036,7 @@ internal partial class Module1
     {
         DestroyFuncImplAhr(self, 0u);
         if (_Dealloc) {
-            delete((void*)self, 40ul);
+            delete(self, 40ul);
         }
     }
 
@@ -1049,7 +1049,7 @@ internal partial class Module1
     {
         DestroyFuncImplAhs(self, 0u);
         if (_Dealloc) {
-            delete((void*)self, 40ul);
+            delete(self, 40ul);
         }
     }
 
@@ -1062,7 +1062,7 @@ internal partial class Module1
     {
         DestroyFuncImplAht(self, 0u);
         if (_Dealloc) {
-            delete((void*)self, 40ul);
+            delete(self, 40ul);
         }
     }
 
@@ -1075,7 +1075,7 @@ internal partial class Module1
     {
         DestroyFuncImplAhu(self, 0u);
         if (_Dealloc) {
-            delete((void*)self, 40ul);
+            delete(self, 40ul);
         }
     }
 
@@ -1088,7 +1088,7 @@ internal partial class Module1
     {
         DestroyFuncImplAhv(self, 0u);
         if (_Dealloc) {
-            delete((void*)self, 40ul);
+            delete(self, 40ul);
         }
     }
 

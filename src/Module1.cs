@@ -256,7 +256,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ReleaseExceptionPtr(std.exception_ptr* r)
 	{
-		__ExceptionPtrDestroy((void*)r);
+		__ExceptionPtrDestroy(r);
 	}
 
 	/// <summary>
@@ -780,7 +780,7 @@ internal partial class Module1
 	{
 		if (_Dealloc)
 		{
-			delete((void*)r, 24UL);
+			delete(r, 24UL);
 		}
 	}
 }

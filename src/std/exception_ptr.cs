@@ -13,7 +13,7 @@ namespace std
         [System.Runtime.CompilerServices.SpecialName]
         public static unsafe void DestroyExceptionPtr (std.exception_ptr* @A_0)
         {
-            Module1.__ExceptionPtrDestroy((void*)@A_0);
+            Module1.__ExceptionPtrDestroy(@A_0);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace msclr.interop
 
         private unsafe void FinalizeBuffer()
         {
-            Module1.FreeMemory((void*)this._ptr);
+            Module1.FreeMemory(_ptr);
             System.GC.KeepAlive(this);
         }
 
@@ -27,7 +27,7 @@ namespace msclr.interop
         protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool @A_0)
         {
             if (@A_0) {
-                Module1.FreeMemory((void*)this._ptr);
+                Module1.FreeMemory(_ptr);
                 System.GC.KeepAlive(this);
             } else {
                 this.FinalizeBuffer();
