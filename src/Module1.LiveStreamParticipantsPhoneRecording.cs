@@ -1,8 +1,6 @@
 using std;
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Security;
 using DALVOBEX;
 using ZOOMSDK;
 

@@ -635,9 +635,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool HasStateValue()
     {
-        bool @r;
-        @r = GetStateObject() != null;
-        return @r;
+        return GetStateObject() != null;
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,5 +1,3 @@
-using System;
-
 namespace DALVOBEX
 {
     // Managed enums keep the numbers of their native twins in ZOOMSDK: the code casts by value.
