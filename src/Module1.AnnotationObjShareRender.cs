@@ -12,8 +12,7 @@ internal partial class Module1
         if (_Dealloc)
         {
             block = self;
-            ulong size = 32uL;
-            delete(block, size);
+            delete(block, 32uL);
         }
     }
 
@@ -23,8 +22,7 @@ internal partial class Module1
         if (_Dealloc)
         {
             block = self;
-            ulong size = 32uL;
-            delete(block, size);
+            delete(block, 32uL);
         }
     }
 
@@ -453,8 +451,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 32uL;
-            delete((void*)num, size);
+            delete((void*)num, 32uL);
         }
     }
 
@@ -479,8 +476,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 32uL;
-            delete((void*)num, size);
+            delete((void*)num, 32uL);
         }
     }
 
@@ -872,8 +868,7 @@ internal partial class Module1
         if (_Dealloc)
         {
             block = self;
-            ulong size = 40uL;
-            delete(block, size);
+            delete(block, 40uL);
         }
     }
 
@@ -889,8 +884,7 @@ internal partial class Module1
         if (_Dealloc)
         {
             block = self;
-            ulong size = 40uL;
-            delete(block, size);
+            delete(block, 40uL);
         }
     }
 
@@ -925,8 +919,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 32uL;
-            delete((void*)num, size);
+            delete((void*)num, 32uL);
         }
     }
 
@@ -941,8 +934,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 40uL;
-            delete((void*)num, size);
+            delete((void*)num, 40uL);
         }
     }
 
@@ -957,8 +949,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 40uL;
-            delete((void*)num, size);
+            delete((void*)num, 40uL);
         }
     }
 
@@ -983,8 +974,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 40uL;
-            delete((void*)num, size);
+            delete((void*)num, 40uL);
         }
     }
 
@@ -1003,8 +993,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 40uL;
-            delete((void*)num, size);
+            delete((void*)num, 40uL);
         }
     }
 
@@ -1023,8 +1012,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)self);
         if (num != 0L)
         {
-            ulong size = 32uL;
-            delete((void*)num, size);
+            delete((void*)num, 32uL);
         }
     }
 

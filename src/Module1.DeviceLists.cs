@@ -161,15 +161,13 @@ partial class Module1 {
 
 	internal static unsafe void DestroyNodeBufferA(std.NodeBufferA* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
 		if (_Dealloc) {
-			void* pointer = self;
-			delete(pointer, 32UL);
+			delete(self, 32UL);
 		}
 	}
 
 	internal static unsafe void DestroyNodeBufferB(std.NodeBufferB* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
 		if (_Dealloc) {
-			void* pointer = self;
-			delete(pointer, 32UL);
+			delete(self, 32UL);
 		}
 	}
 
@@ -356,8 +354,7 @@ partial class Module1 {
 
 	internal static unsafe void DestroyNodeBufferC(std.NodeBufferC* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
 		if (_Dealloc) {
-			void* pointer = self;
-			delete(pointer, 32UL);
+			delete(self, 32UL);
 		}
 	}
 
@@ -756,9 +753,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void FreeElementsA(std.VectorBaseA* _Al, std.ElementPtrA* _Ptr) {
-		void* pointer = _Ptr;
-		ulong size = 72UL;
-		delete(pointer, size);
+		delete(_Ptr, 72UL);
 	}
 
 	internal static unsafe std.ElementPtrB* ExchangeElementPtrB(std.ElementPtrB** _Val, std.ElementPtrB** _New_val) {
@@ -768,9 +763,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void FreeElementsB(std.VectorBaseB* _Al, std.ElementPtrB* _Ptr) {
-		void* pointer = _Ptr;
-		ulong size = 72UL;
-		delete(pointer, size);
+		delete(_Ptr, 72UL);
 	}
 
 	internal static unsafe std.ElementPtrC* ExchangeElementPtrC(std.ElementPtrC** _Val, std.ElementPtrC** _New_val) {
@@ -780,9 +773,7 @@ partial class Module1 {
 	}
 
 	internal static unsafe void FreeElementsC(std.VectorBaseC* _Al, std.ElementPtrC* _Ptr) {
-		void* pointer = _Ptr;
-		ulong size = 96UL;
-		delete(pointer, size);
+		delete(_Ptr, 96UL);
 	}
 
 	internal static ulong ElementBytesA(ulong _Count) {

@@ -727,9 +727,8 @@ internal partial class Module1 {
     [System.Security.SecurityCritical]
     internal static unsafe int _initatexit_m()
     {
-        bool @t = true;
         int @s = 0;
-        if (EnsureStateExists() == @t) {
+        if (EnsureStateExists()) {
             // 256 bytes hold 32 function pointers of 8 bytes each; begin equals end, so the list
             // starts empty, and the stored pointer is encoded with EncodePointer.
             System.IntPtr @r = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
@@ -747,8 +746,7 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool @s = true;
-        if (EnsureStateExists() == @s) {
+        if (EnsureStateExists()) {
             System.IntPtr @r = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
             __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(@r.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
