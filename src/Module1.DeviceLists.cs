@@ -31,30 +31,30 @@ partial class Module1 {
 		DestroyListNodeB(self);
 	}
 
-	internal static unsafe std.IteratorA* ConstructIteratorA(std.IteratorA* self, DelegateThunks.FunctionObjectB* _Func, DALVOBEX.AudioSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
+	internal static unsafe std.MicListFunction* ConstructMicListFunction(std.MicListFunction* self, DelegateThunks.FunctionObjectB* _Func, DALVOBEX.AudioSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
 		ConstructMicDeviceChangedBinder(self, _Func, handler, tuple);
 		return self;
 	}
 
-	internal static unsafe ZOOMSDK.ProfileHandle** ForwardSpeakerListPtr(ZOOMSDK.ProfileHandle** _Arg) {
+	internal static unsafe ZOOMSDK.ProfileHandle** ForwardMicListPtr(ZOOMSDK.ProfileHandle** _Arg) {
 		return _Arg;
 	}
 
-	internal static unsafe std.SizedBlock8063* AssignSpeakerListPtr(std.SizedBlock8063* self, ZOOMSDK.ProfileHandle** value) {
+	internal static unsafe std.SizedBlock8063* AssignMicListPtr(std.SizedBlock8063* self, ZOOMSDK.ProfileHandle** value) {
 		*(long*)self = (long)value;
 		return self;
 	}
 
-	internal static unsafe std.IteratorWrapperA* ConstructIteratorB(std.IteratorWrapperA* self, DelegateThunks.FunctionObjectA* _Func, DALVOBEX.AudioSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
+	internal static unsafe std.SpeakerListFunction* ConstructSpeakerListFunction(std.SpeakerListFunction* self, DelegateThunks.FunctionObjectA* _Func, DALVOBEX.AudioSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
 		ConstructSpeakerDeviceChangedBinder(self, _Func, handler, tuple);
 		return self;
 	}
 
-	internal static unsafe ZOOMSDK.ContextHandle** ForwardSpeakerListPtrB(ZOOMSDK.ContextHandle** _Arg) {
+	internal static unsafe ZOOMSDK.ContextHandle** ForwardSpeakerListPtr(ZOOMSDK.ContextHandle** _Arg) {
 		return _Arg;
 	}
 
-	internal static unsafe std.SizedBlock8064* AssignSpeakerListPtrB(std.SizedBlock8064* self, ZOOMSDK.ContextHandle** value) {
+	internal static unsafe std.SizedBlock8064* AssignSpeakerListPtr(std.SizedBlock8064* self, ZOOMSDK.ContextHandle** value) {
 		*(long*)self = (long)value;
 		return self;
 	}
@@ -79,7 +79,7 @@ partial class Module1 {
 		return (std.NodeBaseRef*)_Tuple;
 	}
 
-	internal static unsafe ZOOMSDK.ProfileHandle** ReadSpeakerListFromHolderA(std.NodeBaseRef* _Tid, std.SizedBlock8063* _Ut) {
+	internal static unsafe ZOOMSDK.ProfileHandle** ReadMicListFromHolderA(std.NodeBaseRef* _Tid, std.SizedBlock8063* _Ut) {
 		return (ZOOMSDK.ProfileHandle**)*(long*)_Ut;
 	}
 
@@ -91,7 +91,7 @@ partial class Module1 {
 		return _Tid;
 	}
 
-	internal static unsafe ZOOMSDK.ContextHandle** ReadSpeakerListFromHolderB(std.NodeBaseRef* _Tid, std.SizedBlock8064* _Ut) {
+	internal static unsafe ZOOMSDK.ContextHandle** ReadSpeakerListFromHolderA(std.NodeBaseRef* _Tid, std.SizedBlock8064* _Ut) {
 		return (ZOOMSDK.ContextHandle**)*(long*)_Ut;
 	}
 
@@ -103,12 +103,12 @@ partial class Module1 {
 		return _Arg;
 	}
 
-	internal static unsafe std.SizedBlock8063* BindSpeakerListHolderA(std.SizedBlock8063* self, ZOOMSDK.ProfileHandle** _This_arg) {
+	internal static unsafe std.SizedBlock8063* BindMicListHolderA(std.SizedBlock8063* self, ZOOMSDK.ProfileHandle** _This_arg) {
 		*(long*)self = (long)_This_arg;
 		return self;
 	}
 
-	internal static unsafe std.IteratorA* ForwardIteratorA(std.IteratorA* _Arg) {
+	internal static unsafe std.MicListFunction* ForwardMicListFunctionA(std.MicListFunction* _Arg) {
 		return _Arg;
 	}
 
@@ -116,12 +116,12 @@ partial class Module1 {
 		return _Arg;
 	}
 
-	internal static unsafe std.SizedBlock8064* BindSpeakerListHolderB(std.SizedBlock8064* self, ZOOMSDK.ContextHandle** _This_arg) {
+	internal static unsafe std.SizedBlock8064* BindSpeakerListHolderA(std.SizedBlock8064* self, ZOOMSDK.ContextHandle** _This_arg) {
 		*(long*)self = (long)_This_arg;
 		return self;
 	}
 
-	internal static unsafe std.IteratorWrapperA* ForwardIteratorB(std.IteratorWrapperA* _Arg) {
+	internal static unsafe std.SpeakerListFunction* ForwardSpeakerListFunctionA(std.SpeakerListFunction* _Arg) {
 		return _Arg;
 	}
 
@@ -137,7 +137,7 @@ partial class Module1 {
 		return _Tid;
 	}
 
-	internal static unsafe ZOOMSDK.ProfileHandle** ReadSpeakerListFromHolderC(std.NodeBaseRef* unused, std.SizedBlock8063* _Ut) {
+	internal static unsafe ZOOMSDK.ProfileHandle** ReadMicListFromHolderB(std.NodeBaseRef* unused, std.SizedBlock8063* _Ut) {
 		return (ZOOMSDK.ProfileHandle**)*(long*)_Ut;
 	}
 
@@ -145,16 +145,16 @@ partial class Module1 {
 		return _Tid;
 	}
 
-	internal static unsafe ZOOMSDK.ContextHandle** ReadSpeakerListFromHolderD(std.NodeBaseRef* unused, std.SizedBlock8064* _Ut) {
+	internal static unsafe ZOOMSDK.ContextHandle** ReadSpeakerListFromHolderB(std.NodeBaseRef* unused, std.SizedBlock8064* _Ut) {
 		return (ZOOMSDK.ContextHandle**)*(long*)_Ut;
 	}
 
-	internal static unsafe std.SizedBlock8063* BindSpeakerListHolderC(std.SizedBlock8063* self, std._Exact_args_t tag, ZOOMSDK.ProfileHandle** _This_arg) {
+	internal static unsafe std.SizedBlock8063* BindMicListHolderB(std.SizedBlock8063* self, std._Exact_args_t tag, ZOOMSDK.ProfileHandle** _This_arg) {
 		*(long*)self = (long)_This_arg;
 		return self;
 	}
 
-	internal static unsafe std.SizedBlock8064* BindSpeakerListHolderD(std.SizedBlock8064* self, std._Exact_args_t tag, ZOOMSDK.ContextHandle** _This_arg) {
+	internal static unsafe std.SizedBlock8064* BindSpeakerListHolderB(std.SizedBlock8064* self, std._Exact_args_t tag, ZOOMSDK.ContextHandle** _This_arg) {
 		*(long*)self = (long)_This_arg;
 		return self;
 	}
@@ -171,21 +171,21 @@ partial class Module1 {
 		}
 	}
 
-	internal static unsafe ZOOMSDK.ProfileHandle** ReadSpeakerListHolderA(std.SizedBlock8063* _Tuple) {
+	internal static unsafe ZOOMSDK.ProfileHandle** ReadMicListHolder(std.SizedBlock8063* _Tuple) {
 		return (ZOOMSDK.ProfileHandle**)*(long*)_Tuple;
 	}
 
-	internal static unsafe ZOOMSDK.ContextHandle** ReadSpeakerListHolderB(std.SizedBlock8064* _Tuple) {
+	internal static unsafe ZOOMSDK.ContextHandle** ReadSpeakerListHolder(std.SizedBlock8064* _Tuple) {
 		return (ZOOMSDK.ContextHandle**)*(long*)_Tuple;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IteratorIsEndA(std.IteratorA* _Arg) {
+	internal static unsafe bool IsCallable(std.MicListFunction* _Arg) {
 		return true;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IteratorIsEndB(std.IteratorWrapperA* _Arg) {
+	internal static unsafe bool IsCallable(std.SpeakerListFunction* _Arg) {
 		return true;
 	}
 
@@ -199,27 +199,27 @@ partial class Module1 {
 		return self;
 	}
 
-	internal static unsafe std.IteratorWrapperA* ForwardIteratorC(std.IteratorWrapperA* _Val) {
+	internal static unsafe std.SpeakerListFunction* ForwardSpeakerListFunctionB(std.SpeakerListFunction* _Val) {
 		return _Val;
 	}
 
-	internal static unsafe void InsertSpeakerListB(std.IteratorWrapperA* _Obj, ZOOMSDK.ContextHandle** _Arg1) {
+	internal static unsafe void Invoke(std.SpeakerListFunction* _Obj, ZOOMSDK.ContextHandle** _Arg1) {
 		InvokeSpeakerDeviceChanged(_Obj, _Arg1);
 	}
 
-	internal static unsafe std.IteratorWrapperA* ForwardIteratorD(std.IteratorWrapperA* _Arg) {
+	internal static unsafe std.SpeakerListFunction* ForwardSpeakerListFunctionC(std.SpeakerListFunction* _Arg) {
 		return _Arg;
 	}
 
-	internal static unsafe std.IteratorA* ForwardIteratorE(std.IteratorA* _Val) {
+	internal static unsafe std.MicListFunction* ForwardMicListFunctionB(std.MicListFunction* _Val) {
 		return _Val;
 	}
 
-	internal static unsafe void InsertSpeakerListA(std.IteratorA* _Obj, ZOOMSDK.ProfileHandle** _Arg1) {
+	internal static unsafe void Invoke(std.MicListFunction* _Obj, ZOOMSDK.ProfileHandle** _Arg1) {
 		InvokeMicDeviceChanged(_Obj, _Arg1);
 	}
 
-	internal static unsafe std.IteratorA* ForwardIteratorF(std.IteratorA* _Arg) {
+	internal static unsafe std.MicListFunction* ForwardMicListFunctionC(std.MicListFunction* _Arg) {
 		return _Arg;
 	}
 
@@ -236,11 +236,11 @@ partial class Module1 {
 		return self;
 	}
 
-	internal static unsafe std.IteratorWrapperA* ForwardIteratorG(std.IteratorWrapperA* _Arg) {
+	internal static unsafe std.SpeakerListFunction* ForwardSpeakerListFunctionD(std.SpeakerListFunction* _Arg) {
 		return _Arg;
 	}
 
-	internal static unsafe std.IteratorA* ForwardIteratorH(std.IteratorA* _Arg) {
+	internal static unsafe std.MicListFunction* ForwardMicListFunctionD(std.MicListFunction* _Arg) {
 		return _Arg;
 	}
 
@@ -284,7 +284,7 @@ partial class Module1 {
 		ReleaseListOwner(self);
 	}
 
-	internal static unsafe std.IteratorWrapperC* ConstructIteratorC(std.IteratorWrapperC* self, DelegateThunks.FunctionObjectC* _Func, DALVOBEX.VideoSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
+	internal static unsafe std.CameraListFunction* ConstructCameraListFunction(std.CameraListFunction* self, DelegateThunks.FunctionObjectC* _Func, DALVOBEX.VideoSettingContextEventHandler** handler, std.NodeBaseRef* tuple) {
 		ConstructCamDeviceChangedBinder(self, _Func, handler, tuple);
 		return self;
 	}
@@ -331,7 +331,7 @@ partial class Module1 {
 		return self;
 	}
 
-	internal static unsafe std.IteratorWrapperC* ForwardIteratorI(std.IteratorWrapperC* _Arg) {
+	internal static unsafe std.CameraListFunction* ForwardCameraListFunctionA(std.CameraListFunction* _Arg) {
 		return _Arg;
 	}
 
@@ -363,7 +363,7 @@ partial class Module1 {
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IteratorIsEndC(std.IteratorWrapperC* _Arg) {
+	internal static unsafe bool IsCallable(std.CameraListFunction* _Arg) {
 		return true;
 	}
 
@@ -372,15 +372,15 @@ partial class Module1 {
 		return self;
 	}
 
-	internal static unsafe std.IteratorWrapperC* ForwardIteratorJ(std.IteratorWrapperC* _Val) {
+	internal static unsafe std.CameraListFunction* ForwardCameraListFunctionB(std.CameraListFunction* _Val) {
 		return _Val;
 	}
 
-	internal static unsafe void InsertCameraListB(std.IteratorWrapperC* _Obj, ZOOMSDK.ResourceHandle** _Arg1) {
+	internal static unsafe void Invoke(std.CameraListFunction* _Obj, ZOOMSDK.ResourceHandle** _Arg1) {
 		InvokeCamDeviceChanged(_Obj, _Arg1);
 	}
 
-	internal static unsafe std.IteratorWrapperC* ForwardIteratorK(std.IteratorWrapperC* _Arg) {
+	internal static unsafe std.CameraListFunction* ForwardCameraListFunctionC(std.CameraListFunction* _Arg) {
 		return _Arg;
 	}
 
@@ -393,7 +393,7 @@ partial class Module1 {
 		return self;
 	}
 
-	internal static unsafe std.IteratorWrapperC* ForwardIteratorL(std.IteratorWrapperC* _Arg) {
+	internal static unsafe std.CameraListFunction* ForwardCameraListFunctionD(std.CameraListFunction* _Arg) {
 		return _Arg;
 	}
 

@@ -86,9 +86,9 @@ internal partial class Module1
     internal static unsafe void ConstructShareAnnotationStatusBinder(std.OpaqueRecord71* r, std._One_then_variadic_args_t tag, DelegateThunks.AnnotationHandlerFunc* _Func, DALVOBEX.CustomizedAnnotationControllerEventHandler** s, std.NodeBaseRef* t, std.xm* x) { ConstructBinder(r, _Func, *s); }
     internal static unsafe void ConstructShareRenderDestroyedBinder(std.aeu* r, DelegateThunks.CustomizedShareRenderProxy* _Func, DALVOBEX.CustomizedUIMgrEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
     internal static unsafe void ConstructVideoContainerDestroyedBinder(std.aet* r, DelegateThunks.CustomizedUIMgrProxy* _Func, DALVOBEX.CustomizedUIMgrEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
-    internal static unsafe void ConstructMicDeviceChangedBinder(std.IteratorA* r, DelegateThunks.FunctionObjectB* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
-    internal static unsafe void ConstructSpeakerDeviceChangedBinder(std.IteratorWrapperA* r, DelegateThunks.FunctionObjectA* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
-    internal static unsafe void ConstructCamDeviceChangedBinder(std.IteratorWrapperC* r, DelegateThunks.FunctionObjectC* _Func, DALVOBEX.VideoSettingContextEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
+    internal static unsafe void ConstructMicDeviceChangedBinder(std.MicListFunction* r, DelegateThunks.FunctionObjectB* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
+    internal static unsafe void ConstructSpeakerDeviceChangedBinder(std.SpeakerListFunction* r, DelegateThunks.FunctionObjectA* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
+    internal static unsafe void ConstructCamDeviceChangedBinder(std.CameraListFunction* r, DelegateThunks.FunctionObjectC* _Func, DALVOBEX.VideoSettingContextEventHandler** s, std.NodeBaseRef* t) { ConstructBinder(r, _Func, *s); }
 
     // Binder constructors of the per-object groups: the binder holds its own GCHandle copy.
     internal static unsafe void ConstructShareRenderWindowMsgBinder(std.ade* r, std._One_then_variadic_args_t tag, DelegateThunks.ShareRenderRefJ* _Func, DALVOBEX.CustomizedShareRenderEventHandler* handler, std.NodeBaseRef* t, std.xm* x, std.xn* y) { ConstructHeldBinder(r, _Func, handler); }
@@ -120,9 +120,9 @@ internal partial class Module1
     internal static unsafe void InvokeShareAnnotationStatus(std.OpaqueRecord12* o, ICustomizedShareRender** a, ZOOMSDK.CustomizedShareAnnotationStatus* b) { ((delegate*<void*, ICustomizedShareRender*, ZOOMSDK.CustomizedShareAnnotationStatus, void>)*(void**)o)(BoundHandler(o), *a, *b); }
     internal static unsafe void InvokeShareRenderDestroyed(std.aeu* o, ICustomizedShareRender** a) { ((delegate*<void*, ICustomizedShareRender*, void>)*(void**)o)(BoundHandler(o), *a); }
     internal static unsafe void InvokeVideoContainerDestroyed(std.aet* o, ICustomizedVideoContainer** a) { ((delegate*<void*, ICustomizedVideoContainer*, void>)*(void**)o)(BoundHandler(o), *a); }
-    internal static unsafe void InvokeMicDeviceChanged(std.IteratorA* o, ProfileHandle** a) { ((delegate*<void*, ProfileHandle*, void>)*(void**)o)(BoundHandler(o), *a); }
-    internal static unsafe void InvokeSpeakerDeviceChanged(std.IteratorWrapperA* o, ContextHandle** a) { ((delegate*<void*, ContextHandle*, void>)*(void**)o)(BoundHandler(o), *a); }
-    internal static unsafe void InvokeCamDeviceChanged(std.IteratorWrapperC* o, ResourceHandle** a) { ((delegate*<void*, ResourceHandle*, void>)*(void**)o)(BoundHandler(o), *a); }
+    internal static unsafe void InvokeMicDeviceChanged(std.MicListFunction* o, ProfileHandle** a) { ((delegate*<void*, ProfileHandle*, void>)*(void**)o)(BoundHandler(o), *a); }
+    internal static unsafe void InvokeSpeakerDeviceChanged(std.SpeakerListFunction* o, ContextHandle** a) { ((delegate*<void*, ContextHandle*, void>)*(void**)o)(BoundHandler(o), *a); }
+    internal static unsafe void InvokeCamDeviceChanged(std.CameraListFunction* o, ResourceHandle** a) { ((delegate*<void*, ResourceHandle*, void>)*(void**)o)(BoundHandler(o), *a); }
     internal static unsafe void InvokeLiveStreamStatusChange(std.aof* o, ZOOMSDK.LiveStreamStatus* a) { ((delegate*<void*, ZOOMSDK.LiveStreamStatus, void>)*(void**)o)(BoundHandler(o), *a); }
 
     // Invokers of the per-object groups: the entry function gets the binder's own GCHandle copy.

@@ -288,8 +288,8 @@ namespace DALVOBEX
     internal unsafe struct AudioSettingContextEventHandler
     {
         internal IAudioSettingContextEvent Table;
-        internal std.IteratorWrapperA SpeakerList;
-        internal std.IteratorA MicList;
+        internal std.SpeakerListFunction SpeakerList;
+        internal std.MicListFunction MicList;
 
         internal static AudioSettingContextEventHandler* Create()
         {
@@ -298,30 +298,30 @@ namespace DALVOBEX
             h->Table.onComputerMicDeviceChanged = &OnComputerMicDeviceChanged;
             delegate*<AudioSettingContextEventHandler*, ContextHandle*, void> speakers = &Module1.OnSpeakerListChanged;
             delegate*<AudioSettingContextEventHandler*, ProfileHandle*, void> mics = &Module1.OnMicListChanged;
-            Module1.ConstructIteratorB(&h->SpeakerList, (DelegateThunks.FunctionObjectA*)&speakers, &h, null);
-            Module1.ConstructIteratorA(&h->MicList, (DelegateThunks.FunctionObjectB*)&mics, &h, null);
+            Module1.ConstructSpeakerListFunction(&h->SpeakerList, (DelegateThunks.FunctionObjectA*)&speakers, &h, null);
+            Module1.ConstructMicListFunction(&h->MicList, (DelegateThunks.FunctionObjectB*)&mics, &h, null);
             return h;
         }
 
-        static void OnComputerSpeakerDeviceChanged(IAudioSettingContextEvent* self, ContextHandle* newSpeakers) { Module1.InsertSpeakerListB(&((AudioSettingContextEventHandler*)self)->SpeakerList, &newSpeakers); }
-        static void OnComputerMicDeviceChanged(IAudioSettingContextEvent* self, ProfileHandle* newMics) { Module1.InsertSpeakerListA(&((AudioSettingContextEventHandler*)self)->MicList, &newMics); }
+        static void OnComputerSpeakerDeviceChanged(IAudioSettingContextEvent* self, ContextHandle* newSpeakers) { Module1.Invoke(&((AudioSettingContextEventHandler*)self)->SpeakerList, &newSpeakers); }
+        static void OnComputerMicDeviceChanged(IAudioSettingContextEvent* self, ProfileHandle* newMics) { Module1.Invoke(&((AudioSettingContextEventHandler*)self)->MicList, &newMics); }
     }
 
     internal unsafe struct VideoSettingContextEventHandler
     {
         internal IVideoSettingContextEvent Table;
-        internal std.IteratorWrapperC CameraList;
+        internal std.CameraListFunction CameraList;
 
         internal static VideoSettingContextEventHandler* Create()
         {
             VideoSettingContextEventHandler* h = NativeHandler.New<VideoSettingContextEventHandler>();
             h->Table.onComputerCamDeviceChanged = &OnComputerCamDeviceChanged;
             delegate*<VideoSettingContextEventHandler*, ResourceHandle*, void> cameras = &Module1.OnCameraListChanged;
-            Module1.ConstructIteratorC(&h->CameraList, (DelegateThunks.FunctionObjectC*)&cameras, &h, null);
+            Module1.ConstructCameraListFunction(&h->CameraList, (DelegateThunks.FunctionObjectC*)&cameras, &h, null);
             return h;
         }
 
-        static void OnComputerCamDeviceChanged(IVideoSettingContextEvent* self, ResourceHandle* newCameras) { Module1.InsertCameraListB(&((VideoSettingContextEventHandler*)self)->CameraList, &newCameras); }
+        static void OnComputerCamDeviceChanged(IVideoSettingContextEvent* self, ResourceHandle* newCameras) { Module1.Invoke(&((VideoSettingContextEventHandler*)self)->CameraList, &newCameras); }
     }
 
     // Per-object groups: the handler is the GCHandle to the object's wrap; each binder holds a copy.

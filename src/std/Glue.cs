@@ -38,9 +38,9 @@ namespace msclr.interop.details
 }
 namespace std
 {
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct IteratorA { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct IteratorWrapperA { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct IteratorWrapperC { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct MicListFunction { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct SpeakerListFunction { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct CameraListFunction { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct NativeBlock24Unit01 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct NativeBlock24Unit02 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct NativeBlock24Unit10 { }
