@@ -164,21 +164,21 @@ internal partial class Module1
 
   internal unsafe static ParticipantsEventHandler* ForwardParticipantsHandlerPointer(ParticipantsEventHandler* r) => r;
 
-  internal unsafe static DelegateThunks.ParticipantJoinFunc* CastToParticipantJoinFunc(NativeBlock24Unit10* r) => (DelegateThunks.ParticipantJoinFunc*) r;
+  internal unsafe static DelegateThunks.UserNamesChangedFunc* CastToUserNamesChangedFunc(NativeBlock24Unit10* r) => (DelegateThunks.UserNamesChangedFunc*) r;
 
-  internal unsafe static DelegateThunks.ParticipantLeftFunc* CastToParticipantLeftFunc(NativeBlock24Unit12* r) => (DelegateThunks.ParticipantLeftFunc*) r;
+  internal unsafe static DelegateThunks.HandStatusFunc* CastToHandStatusFunc(NativeBlock24Unit12* r) => (DelegateThunks.HandStatusFunc*) r;
 
-  internal unsafe static DelegateThunks.ParticipantNamesFunc* CastToParticipantNamesFunc(NativeBlock24Unit13* r) => (DelegateThunks.ParticipantNamesFunc*) r;
+  internal unsafe static DelegateThunks.HostChangeFunc* CastToHostChangeFunc(NativeBlock24Unit13* r) => (DelegateThunks.HostChangeFunc*) r;
 
-  internal unsafe static DelegateThunks.ParticipantHostFunc* CastToParticipantHostFunc(NativeBlock24Unit11* r) => (DelegateThunks.ParticipantHostFunc*) r;
+  internal unsafe static DelegateThunks.UserJoinLeftFunc* CastToUserJoinLeftFunc(NativeBlock24Unit11* r) => (DelegateThunks.UserJoinLeftFunc*) r;
 
   internal unsafe static void DestroyOfObject(of* r) => Module1.DestroyFunctionOf(r);
 
   internal unsafe static void DestroyOgObject(og* r) => Module1.DestroyFunctionOg(r);
 
-  internal unsafe static aox* InvokeParticipantHostBinding(
+  internal unsafe static aox* ConstructUserJoinLeftFunction(
     aox* r,
-    DelegateThunks.ParticipantHostFunc* _Func,
+    DelegateThunks.UserJoinLeftFunc* _Func,
     ParticipantsEventHandler** s,
     NodeBaseRef* t,
     xm* x)
@@ -188,15 +188,15 @@ internal partial class Module1
     return r;
   }
 
-  internal unsafe static aoy* InvokeParticipantNamesBinding(aoy* r, DelegateThunks.ParticipantNamesFunc* _Func, ParticipantsEventHandler** s, NodeBaseRef* t)
+  internal unsafe static aoy* ConstructHostChangeFunction(aoy* r, DelegateThunks.HostChangeFunc* _Func, ParticipantsEventHandler** s, NodeBaseRef* t)
   {
     Module1.ConstructHostChangeBinder(r, _Func, s, t);
     return r;
   }
 
-  internal unsafe static aoz* InvokeParticipantLeftBinding(
+  internal unsafe static aoz* ConstructHandStatusFunction(
     aoz* r,
-    DelegateThunks.ParticipantLeftFunc* _Func,
+    DelegateThunks.HandStatusFunc* _Func,
     ParticipantsEventHandler** s,
     NodeBaseRef* t,
     xm* x)
@@ -208,15 +208,15 @@ internal partial class Module1
 
   internal unsafe static bool* ForwardBoolPointer(bool* _Arg) => _Arg;
 
-  internal unsafe static apa* InvokeParticipantJoinBinding(apa* r, DelegateThunks.ParticipantJoinFunc* _Func, ParticipantsEventHandler** s, NodeBaseRef* t)
+  internal unsafe static apa* ConstructUserNamesChangedFunction(apa* r, DelegateThunks.UserNamesChangedFunc* _Func, ParticipantsEventHandler** s, NodeBaseRef* t)
   {
     Module1.ConstructUserNamesChangedBinder(r, _Func, s, t);
     return r;
   }
 
-  internal unsafe static aoz* InvokeParticipantLeftBindingAlt(
+  internal unsafe static aoz* ConstructHandStatusFunctionAlt(
     aoz* r,
-    DelegateThunks.ParticipantLeftFunc* _Func,
+    DelegateThunks.HandStatusFunc* _Func,
     ParticipantsEventHandler** s,
     NodeBaseRef* t,
     xm* x)
@@ -226,9 +226,9 @@ internal partial class Module1
     return r;
   }
 
-  internal unsafe static aox* InvokeParticipantHostBindingAlt(
+  internal unsafe static aox* ConstructUserJoinLeftFunctionAlt(
     aox* r,
-    DelegateThunks.ParticipantHostFunc* _Func,
+    DelegateThunks.UserJoinLeftFunc* _Func,
     ParticipantsEventHandler** s,
     NodeBaseRef* t,
     xm* x)
@@ -282,21 +282,21 @@ internal partial class Module1
     return _Tid;
   }
 
-  internal unsafe static DelegateThunks.ParticipantHostFunc* ForwardApiPointer(DelegateThunks.ParticipantHostFunc* _Arg) => _Arg;
+  internal unsafe static DelegateThunks.UserJoinLeftFunc* ForwardApiPointer(DelegateThunks.UserJoinLeftFunc* _Arg) => _Arg;
 
   internal unsafe static ParticipantsEventHandler** ForwardParticipantsHandlerPointerArg(ParticipantsEventHandler** _Arg) => _Arg;
 
   internal unsafe static aox* ForwardAoxPointer(aox* _Arg) => _Arg;
 
-  internal unsafe static DelegateThunks.ParticipantNamesFunc* ForwardApgPointer(DelegateThunks.ParticipantNamesFunc* _Arg) => _Arg;
+  internal unsafe static DelegateThunks.HostChangeFunc* ForwardApgPointer(DelegateThunks.HostChangeFunc* _Arg) => _Arg;
 
   internal unsafe static aoy* ForwardAoyPointer(aoy* _Arg) => _Arg;
 
-  internal unsafe static DelegateThunks.ParticipantLeftFunc* ForwardApePointer(DelegateThunks.ParticipantLeftFunc* _Arg) => _Arg;
+  internal unsafe static DelegateThunks.HandStatusFunc* ForwardApePointer(DelegateThunks.HandStatusFunc* _Arg) => _Arg;
 
   internal unsafe static aoz* ForwardAozPointer(aoz* _Arg) => _Arg;
 
-  internal unsafe static DelegateThunks.ParticipantJoinFunc* ForwardApcPointer(DelegateThunks.ParticipantJoinFunc* _Arg) => _Arg;
+  internal unsafe static DelegateThunks.UserNamesChangedFunc* ForwardApcPointer(DelegateThunks.UserNamesChangedFunc* _Arg) => _Arg;
 
   internal unsafe static apa* ForwardApaPointer(apa* _Arg) => _Arg;
 
@@ -476,7 +476,7 @@ internal partial class Module1
 
   internal unsafe static void DestroyQiObject(qi* r) => Module1.DestroyFunctionQi(r);
 
-  internal unsafe static aqj* InvokePhoneStatusBinding(
+  internal unsafe static aqj* ConstructPhoneStatusFunction(
     aqj* r,
     DelegateThunks.PhoneStatusFunc* _Func,
     MeetingPhoneHelperEventHanlder** s,
@@ -492,7 +492,7 @@ internal partial class Module1
 
   internal unsafe static ZOOMSDK.PhoneFailedReason* ForwardPhoneFailedReasonPointer(ZOOMSDK.PhoneFailedReason* _Arg) => _Arg;
 
-  internal unsafe static aqj* InvokePhoneStatusBindingAlt(
+  internal unsafe static aqj* ConstructPhoneStatusFunctionAlt(
     aqj* r,
     DelegateThunks.PhoneStatusFunc* _Func,
     MeetingPhoneHelperEventHanlder** s,
@@ -671,15 +671,15 @@ internal partial class Module1
     CMeetingRecordingControllerDotNetWrap.Instance.procCustomizedLocalRecordingSourceNotification(new ICustomizedLocalRecordingLayoutHelperDotNetWrapImpl(layoutHelper));
   }
 
-  internal unsafe static DelegateThunks.RecordingDoneFunc* CastToRecordingDoneFunc(arn* r) => (DelegateThunks.RecordingDoneFunc*) r;
+  internal unsafe static DelegateThunks.LocalRecordingSourceFunc* CastToLocalRecordingSourceFunc(arn* r) => (DelegateThunks.LocalRecordingSourceFunc*) r;
 
-  internal unsafe static DelegateThunks.RecordingProgressFunc* CastToRecordingProgressFunc(arp* r) => (DelegateThunks.RecordingProgressFunc*) r;
+  internal unsafe static DelegateThunks.RecordPrivilegeChangedFunc* CastToRecordPrivilegeChangedFunc(arp* r) => (DelegateThunks.RecordPrivilegeChangedFunc*) r;
 
-  internal unsafe static DelegateThunks.RecordingStateBlock* CastToRecordingStatusFunc(arr* r) => (DelegateThunks.RecordingStateBlock*) r;
+  internal unsafe static DelegateThunks.RecordingStatusFunc* CastToRecordingStatusFunc(arr* r) => (DelegateThunks.RecordingStatusFunc*) r;
 
-  internal unsafe static DelegateThunks.RecordingControlBlock* CastToRecordingPrivilegeFunc(NativeBlock24Unit01* r) => (DelegateThunks.RecordingControlBlock*) r;
+  internal unsafe static DelegateThunks.Recording2MP4ProcessingFunc* CastToRecording2MP4ProcessingFunc(NativeBlock24Unit01* r) => (DelegateThunks.Recording2MP4ProcessingFunc*) r;
 
-  internal unsafe static DelegateThunks.CustomLayoutFunc* CastToCustomLayoutFunc(arv* r) => (DelegateThunks.CustomLayoutFunc*) r;
+  internal unsafe static DelegateThunks.Recording2MP4DoneFunc* CastToRecording2MP4DoneFunc(arv* r) => (DelegateThunks.Recording2MP4DoneFunc*) r;
 
   internal unsafe static void DestroyOyObject(oy* r) => Module1.DestroyFunctionOy(r);
 
@@ -691,9 +691,9 @@ internal partial class Module1
 
   internal unsafe static void DestroyQgObject(qg* r) => Module1.DestroyFunctionQg(r);
 
-  internal unsafe static ari* InvokeCustomLayoutBinding(
+  internal unsafe static ari* ConstructRecording2MP4DoneFunction(
     ari* r,
-    DelegateThunks.CustomLayoutFunc* _Func,
+    DelegateThunks.Recording2MP4DoneFunc* _Func,
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t,
     xm* x,
@@ -705,16 +705,16 @@ internal partial class Module1
 
   internal unsafe static int* WrapIntPointer(int* _Arg) => _Arg;
 
-  internal unsafe static SizedBlock24112* InvokeRecordingDoneBinding(SizedBlock24112* r, bool* s, int* t, char** x)
+  internal unsafe static SizedBlock24112* ConstructRecording2MP4DoneTuple(SizedBlock24112* r, bool* s, int* t, char** x)
   {
     _Exact_args_t exactArgsT = default(_Exact_args_t);
     Module1.ConstructRecording2MP4DoneArgs(r, exactArgsT, s, t, x);
     return r;
   }
 
-  internal unsafe static arj* InvokeRecordingPrivilegeBinding(
+  internal unsafe static arj* ConstructRecording2MP4ProcessingFunction(
     arj* r,
-    DelegateThunks.RecordingControlBlock* _Func,
+    DelegateThunks.Recording2MP4ProcessingFunc* _Func,
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {
@@ -728,9 +728,9 @@ internal partial class Module1
     return r;
   }
 
-  internal unsafe static ark* InvokeRecordingStatusBinding(
+  internal unsafe static ark* ConstructRecordingStatusFunction(
     ark* r,
-    DelegateThunks.RecordingStateBlock* _Func,
+    DelegateThunks.RecordingStatusFunc* _Func,
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {
@@ -746,9 +746,9 @@ internal partial class Module1
     return r;
   }
 
-  internal unsafe static arl* InvokeRecordingProgressBinding(
+  internal unsafe static arl* ConstructRecordPrivilegeChangedFunction(
     arl* r,
-    DelegateThunks.RecordingProgressFunc* _Func,
+    DelegateThunks.RecordPrivilegeChangedFunc* _Func,
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {
@@ -762,9 +762,9 @@ internal partial class Module1
     return r;
   }
 
-  internal unsafe static arm* InvokeRecordingDoneBindingAlt(
+  internal unsafe static arm* ConstructLocalRecordingSourceFunction(
     arm* r,
-    DelegateThunks.RecordingDoneFunc* _Func,
+    DelegateThunks.LocalRecordingSourceFunc* _Func,
     MeetingRecordingControllerEventHandler** s,
     NodeBaseRef* t)
   {

@@ -124,7 +124,7 @@ internal partial class Module1
         return (ICustomizedLocalRecordingLayoutHelper**)(*(long*)_Ut);
     }
 
-    internal unsafe static DelegateThunks.CustomLayoutFunc* ReturnArwPointer(DelegateThunks.CustomLayoutFunc* _Arg)
+    internal unsafe static DelegateThunks.Recording2MP4DoneFunc* ReturnArwPointer(DelegateThunks.Recording2MP4DoneFunc* _Arg)
     {
         return _Arg;
     }
@@ -146,7 +146,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static DelegateThunks.RecordingControlBlock* ReturnAruPointer(DelegateThunks.RecordingControlBlock* _Arg)
+    internal unsafe static DelegateThunks.Recording2MP4ProcessingFunc* ReturnAruPointer(DelegateThunks.Recording2MP4ProcessingFunc* _Arg)
     {
         return _Arg;
     }
@@ -162,7 +162,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static DelegateThunks.RecordingStateBlock* ReturnArsPointer(DelegateThunks.RecordingStateBlock* _Arg)
+    internal unsafe static DelegateThunks.RecordingStatusFunc* ReturnArsPointer(DelegateThunks.RecordingStatusFunc* _Arg)
     {
         return _Arg;
     }
@@ -178,7 +178,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static DelegateThunks.RecordingProgressFunc* ReturnArqPointer(DelegateThunks.RecordingProgressFunc* _Arg)
+    internal unsafe static DelegateThunks.RecordPrivilegeChangedFunc* ReturnArqPointer(DelegateThunks.RecordPrivilegeChangedFunc* _Arg)
     {
         return _Arg;
     }
@@ -194,7 +194,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static DelegateThunks.RecordingDoneFunc* ReturnAroPointer(DelegateThunks.RecordingDoneFunc* _Arg)
+    internal unsafe static DelegateThunks.LocalRecordingSourceFunc* ReturnAroPointer(DelegateThunks.LocalRecordingSourceFunc* _Arg)
     {
         return _Arg;
     }

@@ -91,11 +91,11 @@ namespace DALVOBEX
             delegate*<ParticipantsEventHandler*, uint, void> host = &Module1.OnParticipantsHostChanged;
             delegate*<ParticipantsEventHandler*, bool, uint, void> hand = &Module1.OnParticipantsHandStatusChanged;
             delegate*<ParticipantsEventHandler*, IdentityHandle*, void> names = &Module1.OnParticipantsNamesChanged;
-            Module1.InvokeParticipantHostBinding(&h->UserJoin, (DelegateThunks.ParticipantHostFunc*)&join, &h, null, null);
-            Module1.InvokeParticipantHostBinding(&h->UserLeft, (DelegateThunks.ParticipantHostFunc*)&left, &h, null, null);
-            Module1.InvokeParticipantNamesBinding(&h->HostChange, (DelegateThunks.ParticipantNamesFunc*)&host, &h, null);
-            Module1.InvokeParticipantLeftBinding(&h->HandStatus, (DelegateThunks.ParticipantLeftFunc*)&hand, &h, null, null);
-            Module1.InvokeParticipantJoinBinding(&h->NamesChanged, (DelegateThunks.ParticipantJoinFunc*)&names, &h, null);
+            Module1.ConstructUserJoinLeftFunction(&h->UserJoin, (DelegateThunks.UserJoinLeftFunc*)&join, &h, null, null);
+            Module1.ConstructUserJoinLeftFunction(&h->UserLeft, (DelegateThunks.UserJoinLeftFunc*)&left, &h, null, null);
+            Module1.ConstructHostChangeFunction(&h->HostChange, (DelegateThunks.HostChangeFunc*)&host, &h, null);
+            Module1.ConstructHandStatusFunction(&h->HandStatus, (DelegateThunks.HandStatusFunc*)&hand, &h, null, null);
+            Module1.ConstructUserNamesChangedFunction(&h->NamesChanged, (DelegateThunks.UserNamesChangedFunc*)&names, &h, null);
             return h;
         }
 
@@ -119,8 +119,8 @@ namespace DALVOBEX
             h->Table.onCallMeStatus = &OnCallMeStatus;
             delegate*<MeetingPhoneHelperEventHanlder*, ZOOMSDK.PhoneStatus, ZOOMSDK.PhoneFailedReason, void> invite = &Module1.OnPhoneInviteStatus;
             delegate*<MeetingPhoneHelperEventHanlder*, ZOOMSDK.PhoneStatus, ZOOMSDK.PhoneFailedReason, void> callMe = &Module1.OnPhoneCallMeStatus;
-            Module1.InvokePhoneStatusBinding(&h->InviteCallOut, (DelegateThunks.PhoneStatusFunc*)&invite, &h, null, null);
-            Module1.InvokePhoneStatusBinding(&h->CallMe, (DelegateThunks.PhoneStatusFunc*)&callMe, &h, null, null);
+            Module1.ConstructPhoneStatusFunction(&h->InviteCallOut, (DelegateThunks.PhoneStatusFunc*)&invite, &h, null, null);
+            Module1.ConstructPhoneStatusFunction(&h->CallMe, (DelegateThunks.PhoneStatusFunc*)&callMe, &h, null, null);
             return h;
         }
 
@@ -153,12 +153,12 @@ namespace DALVOBEX
             delegate*<MeetingRecordingControllerEventHandler*, ZOOMSDK.RecordingStatus, void> cloud = &Module1.OnCloudRecordingStatusChanged;
             delegate*<MeetingRecordingControllerEventHandler*, bool, void> privilege = &Module1.OnRecordPrivilegeChanged;
             delegate*<MeetingRecordingControllerEventHandler*, ICustomizedLocalRecordingLayoutHelper*, void> layout = &Module1.OnCustomizedLocalRecordingSource;
-            Module1.InvokeCustomLayoutBinding(&h->Mp4Done, (DelegateThunks.CustomLayoutFunc*)&done, &h, null, null, null);
-            Module1.InvokeRecordingPrivilegeBinding(&h->Mp4Processing, (DelegateThunks.RecordingControlBlock*)&processing, &h, null);
-            Module1.InvokeRecordingStatusBinding(&h->Status, (DelegateThunks.RecordingStateBlock*)&status, &h, null);
-            Module1.InvokeRecordingStatusBinding(&h->CloudStatus, (DelegateThunks.RecordingStateBlock*)&cloud, &h, null);
-            Module1.InvokeRecordingProgressBinding(&h->Privilege, (DelegateThunks.RecordingProgressFunc*)&privilege, &h, null);
-            Module1.InvokeRecordingDoneBindingAlt(&h->LayoutSource, (DelegateThunks.RecordingDoneFunc*)&layout, &h, null);
+            Module1.ConstructRecording2MP4DoneFunction(&h->Mp4Done, (DelegateThunks.Recording2MP4DoneFunc*)&done, &h, null, null, null);
+            Module1.ConstructRecording2MP4ProcessingFunction(&h->Mp4Processing, (DelegateThunks.Recording2MP4ProcessingFunc*)&processing, &h, null);
+            Module1.ConstructRecordingStatusFunction(&h->Status, (DelegateThunks.RecordingStatusFunc*)&status, &h, null);
+            Module1.ConstructRecordingStatusFunction(&h->CloudStatus, (DelegateThunks.RecordingStatusFunc*)&cloud, &h, null);
+            Module1.ConstructRecordPrivilegeChangedFunction(&h->Privilege, (DelegateThunks.RecordPrivilegeChangedFunc*)&privilege, &h, null);
+            Module1.ConstructLocalRecordingSourceFunction(&h->LayoutSource, (DelegateThunks.LocalRecordingSourceFunc*)&layout, &h, null);
             return h;
         }
 

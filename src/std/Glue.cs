@@ -16,15 +16,15 @@ namespace DelegateThunks
     internal struct AnnotationEventHandlerFunc { } internal struct AnnotationHandlerFunc { }
     internal struct AnnotationObjRef { } internal struct AudioEventHandlerFunc { }
     internal struct AudioHandlerFunc { } internal struct ChatEventHandlerFunc { }
-    internal struct ChatHandlerFunc { } internal struct CustomLayoutFunc { }
+    internal struct ChatHandlerFunc { } internal struct Recording2MP4DoneFunc { }
     internal struct CustomizedShareRenderProxy { } internal struct CustomizedUIMgrProxy { }
     internal struct FunctionObjectA { } internal struct FunctionObjectB { }
     internal struct FunctionObjectC { } internal struct MeetingEventCallbackFunctor { }
-    internal struct MeetingEventFunctor { } internal struct ParticipantHostFunc { }
-    internal struct ParticipantJoinFunc { } internal struct ParticipantLeftFunc { }
-    internal struct ParticipantNamesFunc { } internal struct PhoneStatusFunc { }
-    internal struct RecordingControlBlock { } internal struct RecordingDoneFunc { }
-    internal struct RecordingProgressFunc { } internal struct RecordingStateBlock { }
+    internal struct MeetingEventFunctor { } internal struct UserJoinLeftFunc { }
+    internal struct UserNamesChangedFunc { } internal struct HandStatusFunc { }
+    internal struct HostChangeFunc { } internal struct PhoneStatusFunc { }
+    internal struct Recording2MP4ProcessingFunc { } internal struct LocalRecordingSourceFunc { }
+    internal struct RecordPrivilegeChangedFunc { } internal struct RecordingStatusFunc { }
     internal struct RemoteControlFunctor { } internal struct ShareRenderRefJ { }
     internal struct ShareRenderRefK { } internal struct ShareRenderRefL { }
     internal struct VideoContainerEventProxyE { } internal struct VideoContainerEventProxyF { }
