@@ -468,7 +468,7 @@ internal partial class Module1 {
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Runtime.ConstrainedExecution.PrePrepareMethod()]
     [System.Security.SecurityCritical]
-    internal static void OnDomainUnload (object @A_0, System.EventArgs @A_1)
+    internal static void OnDomainUnload (object @sender, System.EventArgs @e)
     {
         if (ExitRegistered != 0) {
             // Exchange makes the exit work run at most once even if the event fires repeatedly or

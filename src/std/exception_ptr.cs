@@ -11,9 +11,9 @@ namespace std
         private long _storage;
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static unsafe void DestroyExceptionPtr (std.exception_ptr* @A_0)
+        public static unsafe void DestroyExceptionPtr (std.exception_ptr* @ptr)
         {
-            Module1.__ExceptionPtrDestroy(@A_0);
+            Module1.__ExceptionPtrDestroy(@ptr);
         }
     }
 }

@@ -24,9 +24,9 @@ namespace msclr.interop
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool @A_0)
+        protected virtual unsafe void Dispose([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            if (@A_0) {
+            if (disposing) {
                 Module1.FreeMemory(_ptr);
                 System.GC.KeepAlive(this);
             } else {
@@ -50,8 +50,7 @@ namespace msclr.interop
         {
             // A null string yields a zero pointer, which FreeNativeString then skips; otherwise
             // the UTF-16 copy lives until Dispose.
-            System.IntPtr @r = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
-            this._ip = @r;
+            this._ip = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
             *(long*)_to_object = this._ip.ToInt64();
             System.GC.KeepAlive(this);
         }
@@ -65,9 +64,9 @@ namespace msclr.interop
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool @A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            if (@A_0) {
+            if (disposing) {
                 this.FreeNativeString();
             } else {
                 this.FreeNativeString();
@@ -108,9 +107,9 @@ namespace msclr.interop
             System.GC.KeepAlive(this);
         }
 
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool @A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            if (@A_0) {
+            if (disposing) {
                 this.DisposeCleanupList();
             }
         }
