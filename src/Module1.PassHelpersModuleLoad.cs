@@ -625,7 +625,7 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void SetStateValue (object @value)
     {
-        // The old head is cleared before StoreStateObject stores the new value.
+        // The old handle is cleared before StoreStateObject stores the new value.
         StateObjectHandle = null;
         StoreStateObject(@value);
     }
